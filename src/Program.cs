@@ -1,0 +1,20 @@
+using System;
+using System.Windows.Forms;
+
+namespace UHFReaderManager
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);           
+            // ConnectFrm is the first window; the application ends when it closes.
+            Application.Run(new ConnectFrm());           
+        }
+    }
+}
