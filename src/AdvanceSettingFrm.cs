@@ -101,33 +101,33 @@ namespace UHFReaderManager
                 // current selection unchanged.
                 switch ((Region)readerDev.Rdr.ParamGet("Region"))
                 {
-                    case Region.China:
+                    case ModuleTech.Region.China:
                         cbbregion.SelectedIndex = 6;
                         break;
-                    case Region.China2:
-                    case Region.China3:
-                    case Region.CHN2_4G:
+                    case ModuleTech.Region.China2:
+                    case ModuleTech.Region.China3:
+                    case ModuleTech.Region.CHN2_4G:
                         cbbregion.SelectedIndex = 4;
                         break;
-                    case Region.Open:
+                    case ModuleTech.Region.Open:
                         cbbregion.SelectedIndex = 5;
                         break;
-                    case Region.Europe:
+                    case ModuleTech.Region.Europe:
                         cbbregion.SelectedIndex = 2;
                         break;
-                    case Region.Korea:
+                    case ModuleTech.Region.Korea:
                         cbbregion.SelectedIndex = 3;
                         break;
-                    case Region.Japan:
+                    case ModuleTech.Region.Japan:
                         cbbregion.SelectedIndex = 1;
                         break;
-                    case Region.NorthAmerica:
+                    case ModuleTech.Region.NorthAmerica:
                         cbbregion.SelectedIndex = 0;
                         break;
-                    case Region.Canada:
+                    case ModuleTech.Region.Canada:
                         cbbregion.SelectedIndex = 7;
                         break;
-                    case Region.US_2_4G:
+                    case ModuleTech.Region.US_2_4G:
                         cbbregion.SelectedIndex = 8;
                         break;
                 }
@@ -140,44 +140,44 @@ namespace UHFReaderManager
 
         private void btnregionset_Click(object sender, EventArgs e)
         {
-            Region region = Region.NONE;
+            Region region = ModuleTech.Region.NONE;
             if (!CheckControl.Check(cbbregion))
                 return;
             // These indices must stay the inverse of the mapping in btnregionget_Click; reordering
             // the combo items means changing both switches. An index outside 0..8 would send
-            // Region.NONE.
+            // ModuleTech.Region.NONE.
             switch (cbbregion.SelectedIndex)
             {
                 case 0:
-                    region = Region.NorthAmerica;
+                    region = ModuleTech.Region.NorthAmerica;
                     break;
                 case 1:
-                    region = Region.Japan;
+                    region = ModuleTech.Region.Japan;
                     break;
                 case 2:
-                    region = Region.Europe;
+                    region = ModuleTech.Region.Europe;
                     break;
                 case 3:
-                    region = Region.Korea;
+                    region = ModuleTech.Region.Korea;
                     break;
                 case 4:
-                    region = Region.CHN2_4G;
+                    region = ModuleTech.Region.CHN2_4G;
                     break;
                 case 5:
-                    region = Region.Open;
+                    region = ModuleTech.Region.Open;
                     break;
                 case 6:
-                    region = Region.China;
+                    region = ModuleTech.Region.China;
                     break;
                 case 7:
-                    region = Region.Canada;
+                    region = ModuleTech.Region.Canada;
                     break;
                 case 8:
                     // Index 8 (US_2_4G) is accepted only on an M6E_I module. Any other module gets
                     // a "not supported" message and nothing is written.
                     if (readerDev.Rdr.HwDetails.module == Reader.Module_Type.MODOULE_M6E_I)
                     {
-                        region = Region.US_2_4G;
+                        region = ModuleTech.Region.US_2_4G;
                     }
                     else
                     {

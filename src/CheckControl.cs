@@ -118,7 +118,7 @@ namespace UHFReaderManager
 	    /// failure's message is shown before false is returned. Disabled controls are skipped. The
 	    /// types are compared exactly, so subclasses of these controls are not validated.
 	    /// </summary>
-	    public static bool Check(Control[] cols)
+	    public static bool Check(params Control[] cols)
         {
             foreach(Control col in cols)
             {

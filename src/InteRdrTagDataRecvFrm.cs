@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ModuleTech;
-using UHFReaderManager.LogInform;
 namespace UHFReaderManager
 {
     /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using ModuleTech;
-using ModuleTech.Reader;
+using static ModuleTech.Reader;
 using System.Threading;
 using System.Collections;
 using System.IO;
