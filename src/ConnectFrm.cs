@@ -71,8 +71,9 @@ namespace UHFReaderManager
         {
             labtiprdraddr.Visible = false;
             tbrdraddr.Focus();
-            // Clicking the hint label fills in the address the hint shows, 192.168.1.100.
-            tbrdraddr.Text = "192.168.1.100";
+            // Clicking the hint label over an empty box fills in the address the hint shows,
+            // 192.168.1.100.
+            if (tbrdraddr.Text == string.Empty) tbrdraddr.Text = "192.168.1.100";
         }
 
         private void cbbrdrtype_Leave(object sender, EventArgs e)
@@ -156,6 +157,7 @@ namespace UHFReaderManager
                     if (IPAddress.TryParse(Ipstr, out ipres))
                     {
                         tbrdraddr.Text = Ipstr;
+                        labtiprdraddr.Visible = false;
                         mradiobutton_ip.Checked = true;
                     }
                     else
@@ -404,32 +406,19 @@ namespace UHFReaderManager
                         ConfigHelper.UpdateAppConfig(ConfigHelper.IsSave, "0");
                     }
 
-                    // In the simple view this form stays hidden while the dialog is open. When the
-                    // dialog returns, the reader is disconnected and the device state is reset
-                    // before the form shows again. If the dialog set isExit, the form closes
-                    // instead.
-                    if (mradiobutton_easyv.Checked)
-                    {
-                        isEasy = true;
-                        Form_easy form = new Form_easy(this);
-                        form.ShowDialog();
-                        if (readerDev.Rdr != null) readerDev.Rdr.Disconnect(); 
-                        readerDev.Reset();
-                        if (isExit) this.Close();
-                        this.Show();
+                    // In the simple view (Form_easy) or the full view (Form1) this form stays
+                    // hidden while the dialog is open. When the dialog returns, the reader is
+                    // disconnected and the device state is reset before the form shows again. If
+                    // the dialog set isExit, the form closes instead.
+                    isEasy = mradiobutton_easyv.Checked;
+                    Form form = isEasy ? (Form)new Form_easy(this) : new Form1(readerDev);
+                    form.ShowDialog();
+                    if (readerDev.Rdr != null) readerDev.Rdr.Disconnect(); 
+                    readerDev.Reset();
+                    if (isExit) { this.Close(); return; }
+                    this.Show();
 
-                        MessageFrm.ShowTip(new MultiLangText("读写器已断开连接", "The reader has been disconnected"));
-                        
-
-                    }
-                    else
-                    {
-                        // In the full view the connection is dropped and the form closes. isEasy =
-                        // false tells the caller to open the full view.
-                        isEasy = false;
-                        readerDev.Rdr.Disconnect();
-                        this.Close();
-                    }
+                    MessageFrm.ShowTip(new MultiLangText("读写器已断开连接", "The reader has been disconnected"));
                 }
                 catch (ModuleException ex)
                 {
@@ -547,7 +536,7 @@ namespace UHFReaderManager
 
         private void panel2_MouseDown(object sender, MouseEventArgs e)
         {
-            Form1.ReleaseCapture();
+            try { Form1.ReleaseCapture(); } catch (TypeLoadException) { return; } // no user32.dll under Mono
             // Releasing the mouse capture and sending SC_MOVE | HTCAPTION (0xF012) makes Windows
             // start a title-bar drag, so the borderless form can be moved by dragging this panel.
             Form1.SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE | HTCAPTION, 0);
@@ -555,7 +544,7 @@ namespace UHFReaderManager
 
         private void panel1_MouseDown(object sender, MouseEventArgs e)
         {
-            Form1.ReleaseCapture();
+            try { Form1.ReleaseCapture(); } catch (TypeLoadException) { return; } // no user32.dll under Mono
             Form1.SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE | HTCAPTION, 0);
         }
 

@@ -623,7 +623,7 @@ namespace UHFReaderManager
 
         private void peltabcotl_MouseDown(object sender, MouseEventArgs e)
         {
-            ReleaseCapture();
+            try { ReleaseCapture(); } catch (TypeLoadException) { return; } // no user32.dll under Mono
             // SC_MOVE + HTCAPTION gives 0xF010 + 0x0002 = 0xF012. Sent as WM_SYSCOMMAND, this
             // starts the system move loop as if the caption had been grabbed. ReleaseCapture must
             // come first, or the panel keeps the mouse capture from MouseDown and the drag does
@@ -648,9 +648,10 @@ namespace UHFReaderManager
         List<Point> lislbPoi = new List<Point>();
 
        
-        public Form1()
+        public Form1(ReaderDevice rd)
         {
             InitializeComponent();
+            readerDev = rd;
         }
 
         private void moltabpage1_MouseLeave(object sender, EventArgs e)
@@ -775,6 +776,8 @@ namespace UHFReaderManager
             DicForms.Add("moltabpage2", frm);
 
             frm = new InvFrm(readerDev);
+            readerDev.Rdr.ReadException += new EventHandler<ModuleTech.Reader.ReadExceptionEventArgs>(((InvFrm)frm).OnReaderError);
+            readerDev.Rdr.TagsRead += new EventHandler<ModuleTech.Reader.TagsReadEventArgs>(((InvFrm)frm).OnTagsRead);
             frm.TopLevel = false;
             frm.Dock = System.Windows.Forms.DockStyle.Fill;
             frm.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -977,7 +980,8 @@ namespace UHFReaderManager
 
         private void moltabpage1_Click(object sender, EventArgs e)
         {
-            this.ShowFormByMol(sender);
+            // Leaves the full view; the connect window then disconnects the reader.
+            this.Close();
         }
 
         private void moltabpage7_Click(object sender, EventArgs e)
@@ -1130,6 +1134,7 @@ namespace UHFReaderManager
                 AppLangConf.lang = AppLangConf.AppLangCode.AppLang_English;
             else
                 AppLangConf.lang = AppLangConf.AppLangCode.AppLang_Chinese;
+            this.readerDev.Rec.appLang = AppLangConf.lang;
 
             // Hiding and showing raises VisibleChanged on this form twice. The form is redrawn
             // after AppLangConf.lang has changed.

@@ -56,7 +56,7 @@ namespace UHFReaderManager
 
         private void peltabcotl_MouseDown(object sender, MouseEventArgs e)
         {
-            ReleaseCapture();
+            try { ReleaseCapture(); } catch (TypeLoadException) { return; } // no user32.dll under Mono
             // Releasing the mouse capture and then sending SC_MOVE + HTCAPTION hands the drag to
             // the system as if the caption had been grabbed. This lets the header bar move a
             // window that has no border.
@@ -390,6 +390,7 @@ namespace UHFReaderManager
             if (AppLangConf.lang == AppLangConf.AppLangCode.AppLang_Chinese)
                 AppLangConf.lang = AppLangConf.AppLangCode.AppLang_English;
             else AppLangConf.lang = AppLangConf.AppLangCode.AppLang_Chinese;
+            Cfrm.readerDev.Rec.appLang = AppLangConf.lang;
 
             // Hiding and then showing the window again raises the visibility change, and controls
             // use that to pick up the new language.

@@ -13,7 +13,8 @@ namespace UHFReaderManager
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);           
-            // ConnectFrm is the first window; the application ends when it closes.
+            // ConnectFrm is the first window and opens the easy or the full view; the
+            // application ends when it closes.
             Application.Run(new ConnectFrm());           
         }
     }

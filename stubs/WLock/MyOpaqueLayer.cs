@@ -11,8 +11,7 @@ namespace WLock
 
         public MyOpaqueLayer()
         {
-            SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.Opaque, true);
-            SetStyle(ControlStyles.OptimizedDoubleBuffer, false);
+            SetStyle(ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
         }
 
         /// <summary>Opacity of the layer, 0 (clear) to 255.</summary>
@@ -25,15 +24,18 @@ namespace WLock
         /// <summary>When set the layer lets what lies under it show through.</summary>
         public bool TransparentBG { get; set; } = true;
 
-        protected override CreateParams CreateParams
+        /// <summary>Under the layer lies what its parent paints there.</summary>
+        protected override void OnPaintBackground(PaintEventArgs e)
         {
-            get
+            if (!TransparentBG || Parent == null)
             {
-                CreateParams cp = base.CreateParams;
-                if (TransparentBG)
-                    cp.ExStyle |= 0x00000020; // WS_EX_TRANSPARENT
-                return cp;
+                base.OnPaintBackground(e);
+                return;
             }
+            var state = e.Graphics.Save();
+            e.Graphics.TranslateTransform(-Left, -Top);
+            InvokePaintBackground(Parent, new PaintEventArgs(e.Graphics, Bounds));
+            e.Graphics.Restore(state);
         }
 
         protected override void OnPaint(PaintEventArgs e)
