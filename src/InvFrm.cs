@@ -231,13 +231,12 @@ namespace UHFReaderManager
                             litem.BackColor = Color.White;
                         else
                         {
-                            // TimeSpan.Seconds is only the seconds part (0 to 59), not the total
-                            // time. A tag unseen for 61 seconds gives Seconds = 1 and keeps its
-                            // colour. At exactly 2 seconds no colour is set either.
+                            // A row turns silver 2 to 4 seconds after the tag's last read and dim
+                            // gray at 4 seconds or more. At exactly 2 seconds no colour is set.
                             TimeSpan timespan = DateTime.Now - tagInfo.timestamp;
-                            if (timespan.Seconds > 2 && timespan.Seconds < 4)
+                            if (timespan.TotalSeconds > 2 && timespan.TotalSeconds < 4)
                                 litem.BackColor = Color.Silver;
-                            else if (timespan.Seconds >= 4)
+                            else if (timespan.TotalSeconds >= 4)
                                 litem.BackColor = Color.DimGray;
                         }
                     }
@@ -251,10 +250,10 @@ namespace UHFReaderManager
                     litem.SubItems.Add(tagInfo.epcid);
                     litem.SubItems.Add(tagInfo.antid.ToString());//天线
                     litem.SubItems.Add("");
-                    // The label text is not the enum name. GEN2 is shown as "6B", and every other
-                    // protocol not listed here is shown as "GEN2". Sorting and export both use
-                    // this text.
-                    if (tagInfo.potl == TagProtocol.GEN2)
+                    // The label text is not the enum name. ISO 18000-6B is shown as "6B", and
+                    // every other protocol not listed here is shown as "GEN2". Sorting and export
+                    // both use this text.
+                    if (tagInfo.potl == TagProtocol.ISO180006B)
                         litem.SubItems.Add("6B");
                     else if (tagInfo.potl == TagProtocol.IPX_256)
                         litem.SubItems.Add("IPX256");

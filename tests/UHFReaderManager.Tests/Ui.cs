@@ -26,38 +26,94 @@ namespace UHFReaderManager.Tests
             return path;
         }
 
+        private static readonly Stack<object> runs = new Stack<object>();
+
         /// <summary>
         /// Runs act; each modal form that opens meanwhile is handed to onForm once, from that
-        /// form's own message loop. Message boxes and tag-count tips not claimed by onForm are
-        /// recorded and answered with answer. Returns the recorded texts.
+        /// form's own message loop (an exception there is thrown again from Run). Message boxes
+        /// and tag-count tips not claimed by onForm are recorded and answered with answer (yes or
+        /// OK when true, no when false). Returns the recorded texts. Runs may nest: the innermost
+        /// one answers.
         /// </summary>
         public static List<string> Run(Action act, Func<Form, bool> onForm = null, bool answer = true)
         {
             var seen = new List<string>();
             var handled = new HashSet<Form>();
+            Exception failure = null;
+            object me = new object();
             var timer = new System.Windows.Forms.Timer { Interval = 40 };
             timer.Tick += (s, e) =>
             {
+                if (runs.Peek() != me)
+                    return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
                 {
                     if (!f.Visible || !f.Modal || !handled.Add(f))
                         continue;
                     f.BeginInvoke((Action)(() =>
                     {
-                        if (onForm != null && onForm(f))
+                        try
+                        {
+                            if (onForm != null && onForm(f))
+                                return;
+                        }
+                        catch (Exception ex)
+                        {
+                            failure = failure ?? ex;
+                            f.Close();
                             return;
+                        }
                         if (f is MessageFrm || f is NumTipFrm)
                         {
                             seen.Add(string.Join("\n", f.Controls.Cast<Control>().Where(c => c is Label).Select(c => c.Text)));
-                            f.DialogResult = f is MessageFrm && answer ? (((Control)Field(f, "btnyes")).Visible ? DialogResult.Yes : DialogResult.OK) : DialogResult.No;
+                            f.DialogResult = !answer ? DialogResult.No : f is MessageFrm && ((Control)Field(f, "btnyes")).Visible ? DialogResult.Yes : DialogResult.OK;
                         }
                     }));
                 }
             };
+            runs.Push(me);
             timer.Start();
             try { act(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); runs.Pop(); }
+            if (failure != null)
+                throw new Exception("failed inside a dialog", failure);
             return seen;
+        }
+
+        /// <summary>
+        /// Connects through the connect window's own handler to the simulated reader in the
+        /// professional view, runs body on the open full view (Form1), then leaves it through its
+        /// Disconnect tab. type is the reader type index (0: one antenna ... 3: four antennas).
+        /// Returns every message shown meanwhile that body did not answer itself.
+        /// </summary>
+        public static List<string> Pro(Action<Form1> body, int type = 3, string addr = "127.0.0.1")
+        {
+            using (ConnectFrm cf = new ConnectFrm())
+            {
+                cf.Show();
+                Field<RadioButton>(cf, "mradiobutton_prof").Checked = true;
+                Field<RadioButton>(cf, "mradiobutton_ip").Checked = true;
+                Field<TextBox>(cf, "tbrdraddr").Text = addr;
+                Field<ComboBox>(cf, "cbbrdrtype").SelectedIndex = type;
+                bool opened = false;
+                var msgs = Run(() => Click(cf, "btnConnect_Click"), f =>
+                {
+                    if (!(f is Form1)) return false;
+                    opened = true;
+                    try { body((Form1)f); }
+                    finally { Click(f, "moltabpage1_Click"); }
+                    return true;
+                });
+                Assert.True(opened, "the full view did not open: " + string.Join(" | ", msgs));
+                return msgs;
+            }
+        }
+
+        /// <summary>Opens a page of the full view through its tab (e.g. "moltabpage3") and returns it.</summary>
+        public static T Page<T>(Form1 f1, string mol) where T : Form
+        {
+            Click(f1, mol + "_Click", Field(f1, mol));
+            return (T)f1.DicForms[mol];
         }
 
         /// <summary>Lets the message loop run for ms milliseconds, so timers and posted work go on.</summary>
@@ -88,11 +144,11 @@ namespace UHFReaderManager.Tests
         }
 
         /// <summary>Calls a form's own event handler, as a click on the control would.</summary>
-        public static void Click(object form, string handler)
+        public static void Click(object form, string handler, object sender = null)
         {
             MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
             bool mouse = m.GetParameters()[1].ParameterType == typeof(MouseEventArgs);
-            m.Invoke(form, new object[] { form, mouse ? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) : EventArgs.Empty });
+            m.Invoke(form, new object[] { sender ?? form, mouse ? new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) : EventArgs.Empty });
         }
     }
 }
