@@ -576,7 +576,7 @@ namespace UHFReaderManager
             this.tbacspwd.ChsName = "访问密码";
             this.tbacspwd.DefText = null;
             this.tbacspwd.EngName = "Access Password";
-            this.tbacspwd.inputType = UHFReaderManager.MultiLangTextBox.ITypeCode.ITypeCode_HexString;
+            this.tbacspwd.inputType = UHFReaderManager.MultiLangTextBox.ITypeCode.ITypeCode_FixLengthHexString;
             this.tbacspwd.IsChkNumRange = false;
             this.tbacspwd.lenText = 8;
             this.tbacspwd.Location = new System.Drawing.Point(10, 151);

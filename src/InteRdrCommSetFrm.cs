@@ -649,7 +649,7 @@ namespace UHFReaderManager
                 labfwver.Text = ver[3].Replace(" ", ".");
 
                 Reader.Module_Type rfmodtype = (Reader.Module_Type)uReader.ParamGet(IntegratedCmds.dataCmdCodeE.RfidModuleType);
-                labrfmodtype.Text = ConnectFrm.RfidModuleType2String(rfmodtype).Text;
+                labrfmodtype.Text = rfmodtype.ToString();
             }
             catch (Exception ex)
             {

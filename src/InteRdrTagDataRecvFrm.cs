@@ -208,11 +208,9 @@ namespace UHFReaderManager
                             if(ismodefy==0)
                             {
                                 TimeSpan span = DateTime.Now - t.timestamp;
-                                // Seconds is the 0–59 component, not the total. For example, 3.5 s
-                                // gives 3 (silver), and 61 s gives 1 (colour unchanged).
-                                if (span.Seconds > 2 && span.Seconds < 4)
+                                if (span.TotalSeconds > 2 && span.TotalSeconds < 4)
                                     lst.BackColor = Color.Silver;
-                                else if (span.Seconds >= 4)
+                                else if (span.TotalSeconds >= 4)
                                     lst.BackColor = Color.DimGray;   
                             }
                             else
@@ -224,9 +222,7 @@ namespace UHFReaderManager
 
                     if (find == 0)//新卡
                     {
-                        // The index is the row count before adding, so the first row here is
-                        // numbered 0.
-                        ListViewItem item = new ListViewItem((lvTags.Items.Count).ToString());
+                        ListViewItem item = new ListViewItem((lvTags.Items.Count + 1).ToString());
                        
                         item.SubItems.Add(t.readcnt.ToString());
                         item.SubItems.Add(t.epcid);

@@ -447,7 +447,8 @@ namespace UHFReaderManager
             bool needreport = false;
             try
             {
-                readerDev.Rdr.StopReading();
+                // The integrated reader pages clear Rdr to free the serial port; nothing reads then.
+                if (readerDev.Rdr != null) readerDev.Rdr.StopReading();
                 needreport = true;
             }
             catch (Exception ex)
