@@ -245,7 +245,7 @@ namespace ModuleTech
                 case Cmd.WgPulsePeriod:
                     int[] wg = Ints(args, 2);
                     Range(wg[0], 40, 200);
-                    Range(wg[1], wg[0] * 2, 20000);
+                    Range(wg[1], 800, 20000);
                     set["WgPulsePeriod"] = wg;
                     break;
                 case Cmd.AntPower:
