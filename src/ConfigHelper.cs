@@ -13,11 +13,12 @@ namespace UHFReaderManager
         public static string IsSave = "IsSave";
 
         /// <summary>
-        /// The value of a key, or null when the key is missing.
+        /// The value of a key as the file holds it now, or null when the key is missing.
         /// </summary>
         public static string GetAppConfig(string key)
         {
-            return ConfigurationManager.AppSettings[key];
+            KeyValueConfigurationElement e = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key];
+            return e == null ? null : e.Value;
         }
 
         /// <summary>
@@ -31,7 +32,6 @@ namespace UHFReaderManager
             else
                 config.AppSettings.Settings[key].Value = value;
             config.Save(ConfigurationSaveMode.Modified);
-            ConfigurationManager.RefreshSection("appSettings");
         }
     }
 }

@@ -90,7 +90,7 @@ namespace UHFReaderManager.Tests
         {
             using (ConnectFrm cf = new ConnectFrm())
             {
-                cf.Show();
+                Show(cf);
                 Field<RadioButton>(cf, "mradiobutton_prof").Checked = true;
                 Field<RadioButton>(cf, "mradiobutton_ip").Checked = true;
                 Field<TextBox>(cf, "tbrdraddr").Text = addr;
@@ -114,6 +114,19 @@ namespace UHFReaderManager.Tests
         {
             Click(f1, mol + "_Click", Field(f1, mol));
             return (T)f1.DicForms[mol];
+        }
+
+        /// <summary>
+        /// Shows the connect window. The program loads ErrorCode.xml from beside its exe; under
+        /// the test host that is the SDK's folder, so the error library is then loaded from the
+        /// program's copy in the test output.
+        /// </summary>
+        public static void Show(ConnectFrm cf)
+        {
+            cf.Show();
+            var rec = new ReaderErrorCode(AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/'));
+            typeof(ReaderErrorCode).GetField("rsptemp", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(rec, rec.ReadParams());
+            cf.readerDev.Rec = rec;
         }
 
         /// <summary>Lets the message loop run for ms milliseconds, so timers and posted work go on.</summary>
