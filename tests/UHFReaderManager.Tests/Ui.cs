@@ -38,7 +38,7 @@ namespace UHFReaderManager.Tests
         public static List<string> Run(Action act, Func<Form, bool> onForm = null, bool answer = true)
         {
             var seen = new List<string>();
-            var handled = new HashSet<Form>();
+            var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Exception failure = null;
             object me = new object();
             var timer = new System.Windows.Forms.Timer { Interval = 40 };
