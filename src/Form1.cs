@@ -971,8 +971,10 @@ namespace UHFReaderManager
                 this.pelmaincontainer.Controls[0].Hide();
                 this.pelmaincontainer.Controls.RemoveAt(0);
             }
-            this.pelmaincontainer.Controls.Add(this.DicForms[mol.Name]);
+            // Shown before it is added: under Mono a page added back and then shown raises no
+            // VisibleChanged, so it would not refresh.
             this.DicForms[mol.Name].Show();
+            this.pelmaincontainer.Controls.Add(this.DicForms[mol.Name]);
         }
 
       

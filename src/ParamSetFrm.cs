@@ -247,8 +247,10 @@ namespace UHFReaderManager
                 pelmaincontainer.Controls[0].Hide();
                 pelmaincontainer.Controls.RemoveAt(0);
             }
-            pelmaincontainer.Controls.Add(DicForms[sender]);
+            // Shown before it is added: under Mono a page added back and then shown raises no
+            // VisibleChanged, so it would not refresh.
             DicForms[sender].Show();
+            pelmaincontainer.Controls.Add(DicForms[sender]);
             // Every key is cast to Label, so only label controls may be used as dictionary keys.
             foreach(object obj in DicForms.Keys)
             {

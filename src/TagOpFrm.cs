@@ -54,8 +54,10 @@ namespace UHFReaderManager
                 pelmaincontainer.Controls[0].Hide();
                 pelmaincontainer.Controls.RemoveAt(0);
             }
-            pelmaincontainer.Controls.Add(frm);
+            // Shown before it is added: under Mono a page added back and then shown raises no
+            // VisibleChanged, so it would not refresh.
             frm.Show();
+            pelmaincontainer.Controls.Add(frm);
             foreach (object key in DicForms.Keys)
             {
                 ((Label)key).BackColor = Color.WhiteSmoke;

@@ -1,0 +1,36 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace UHFReaderManager.Tests
+{
+    public class FullViewTests
+    {
+        [Fact]
+        public void EveryTabOpensItsPageAndTheLanguageReachesThemAll()
+        {
+            Ui.TagFile("tag ant=1 epc=E20000000000000000000001");
+            var msgs = Ui.Pro(f1 =>
+            {
+                Panel container = Ui.Field<Panel>(f1, "pelmaincontainer");
+                foreach (string tab in new[] { "moltabpage2", "moltabpage3", "moltabpage4", "moltabpage5", "moltabpage6", "moltabpage7" })
+                {
+                    Form page = Ui.Page<Form>(f1, tab);
+                    Assert.Same(page, Assert.Single(container.Controls.Cast<Control>()));
+                    Assert.True(page.Visible);
+                }
+                ReaderDevice rd = Ui.Field<ReaderDevice>(f1, "readerDev");
+                Ui.Click(f1, "moltabpage8_Click");
+                try
+                {
+                    Assert.Equal(AppLangConf.AppLangCode.AppLang_English, rd.Rec.appLang);
+                    DebugFrm dbg = Ui.Page<DebugFrm>(f1, "moltabpage6");
+                    Assert.Equal("Clear Command Log", Ui.Field<Control>(dbg, "btncleardebugcmd").Text);
+                }
+                finally { Ui.Click(f1, "moltabpage8_Click"); }
+                Assert.Equal(AppLangConf.AppLangCode.AppLang_Chinese, rd.Rec.appLang);
+            });
+            Assert.Equal(new[] { "读写器已断开连接" }, msgs);
+        }
+    }
+}
