@@ -955,10 +955,11 @@ namespace UHFReaderManager
             WLock.MyOpaqueLayer mol = (WLock.MyOpaqueLayer)sender;
             // DicForms is keyed by the full layer name, for example "moltabpage3", not the
             // prefix-stripped key used by DicMols. Clicking the page already shown does nothing.
-            if (this.pelmaincontainer.Controls.Contains(this.DicForms[mol.Name])) return;
+            if (this.pelmaincontainer.Controls.Count > 0 && this.pelmaincontainer.Controls[0] == this.DicForms[mol.Name]) return;
 
-            // The container holds at most one page, always at index 0. The old page is hidden and
-            // removed before the new one is added.
+            // The page shown is always at index 0. The old page is hidden but stays in the
+            // container: under Mono a page removed and added back loses its window and runs its
+            // Load again.
             if (this.pelmaincontainer.Controls.Count > 0)
             {
                 if (this.pelmaincontainer.Controls[0] is ParamSetFrm)
@@ -969,12 +970,10 @@ namespace UHFReaderManager
                     frm.InitInteRdrFrm();//每：离开读写器配置,进入读写器配置都会进入这里，这样就能读出最新值
                 }
                 this.pelmaincontainer.Controls[0].Hide();
-                this.pelmaincontainer.Controls.RemoveAt(0);
             }
-            // Shown before it is added: under Mono a page added back and then shown raises no
-            // VisibleChanged, so it would not refresh.
+            if (!this.pelmaincontainer.Controls.Contains(this.DicForms[mol.Name])) this.pelmaincontainer.Controls.Add(this.DicForms[mol.Name]);
+            this.pelmaincontainer.Controls.SetChildIndex(this.DicForms[mol.Name], 0);
             this.DicForms[mol.Name].Show();
-            this.pelmaincontainer.Controls.Add(this.DicForms[mol.Name]);
         }
 
       

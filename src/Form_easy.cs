@@ -226,10 +226,8 @@ namespace UHFReaderManager
                 pelmaincontainer.Controls.RemoveAt(0);
             }
 
-            // Shown before it is added: under Mono a page added back and then shown raises no
-            // VisibleChanged, so it would not refresh.
-            DicForms[ml.Name].Show();
             pelmaincontainer.Controls.Add(DicForms[ml.Name]);
+            DicForms[ml.Name].Show();
         }
 
         private void moltabpage3_Click(object sender, EventArgs e)

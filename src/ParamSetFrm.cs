@@ -236,21 +236,18 @@ namespace UHFReaderManager
 
         private void ShowFormByLab(object sender)
         {
-            // Showing the panel already on screen is a no-op, so repeated clicks do not remove and
-            // re-add it.
-            if (pelmaincontainer.Controls.Contains(DicForms[sender]))
+            // Showing the panel already on screen is a no-op.
+            if (pelmaincontainer.Controls.Count > 0 && pelmaincontainer.Controls[0] == DicForms[sender])
                 return;
-            // The container holds at most one panel; the current one is hidden and removed before
-            // the new one goes in.
+            // The panel shown is always at index 0; the current one is hidden but stays in the
+            // container (under Mono a panel removed and added back runs its Load again).
             if (pelmaincontainer.Controls.Count > 0)
             {
                 pelmaincontainer.Controls[0].Hide();
-                pelmaincontainer.Controls.RemoveAt(0);
             }
-            // Shown before it is added: under Mono a page added back and then shown raises no
-            // VisibleChanged, so it would not refresh.
+            if (!pelmaincontainer.Controls.Contains(DicForms[sender])) pelmaincontainer.Controls.Add(DicForms[sender]);
+            pelmaincontainer.Controls.SetChildIndex(DicForms[sender], 0);
             DicForms[sender].Show();
-            pelmaincontainer.Controls.Add(DicForms[sender]);
             // Every key is cast to Label, so only label controls may be used as dictionary keys.
             foreach(object obj in DicForms.Keys)
             {

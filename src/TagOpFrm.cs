@@ -40,24 +40,23 @@ namespace UHFReaderManager
         }
 
         /// <summary>
-        /// The container holds at most one child form. Clicking the current tab returns early.
-        /// Otherwise the old form is hidden and removed, and only the selected label is
-        /// highlighted.
+        /// The container shows one child form. Clicking the current tab returns early. Otherwise
+        /// the old form is hidden, and only the selected label is highlighted.
         /// </summary>
         private void ShowFormByLab(object sender)
         {
             Form frm = DicForms[sender];
-            if (pelmaincontainer.Controls.Contains(frm))
+            if (pelmaincontainer.Controls.Count > 0 && pelmaincontainer.Controls[0] == frm)
                 return;
+            // The form shown is always at index 0; the old one stays in the container (under Mono
+            // a form removed and added back runs its Load again).
             if (pelmaincontainer.Controls.Count > 0)
             {
                 pelmaincontainer.Controls[0].Hide();
-                pelmaincontainer.Controls.RemoveAt(0);
             }
-            // Shown before it is added: under Mono a page added back and then shown raises no
-            // VisibleChanged, so it would not refresh.
+            if (!pelmaincontainer.Controls.Contains(frm)) pelmaincontainer.Controls.Add(frm);
+            pelmaincontainer.Controls.SetChildIndex(frm, 0);
             frm.Show();
-            pelmaincontainer.Controls.Add(frm);
             foreach (object key in DicForms.Keys)
             {
                 ((Label)key).BackColor = Color.WhiteSmoke;

@@ -13,12 +13,14 @@ namespace UHFReaderManager.Tests
             var msgs = Ui.Pro(f1 =>
             {
                 Panel container = Ui.Field<Panel>(f1, "pelmaincontainer");
-                foreach (string tab in new[] { "moltabpage2", "moltabpage3", "moltabpage4", "moltabpage5", "moltabpage6", "moltabpage7" })
+                string[] tabs = { "moltabpage2", "moltabpage3", "moltabpage4", "moltabpage5", "moltabpage6", "moltabpage7" };
+                foreach (string tab in tabs.Concat(tabs))
                 {
                     Form page = Ui.Page<Form>(f1, tab);
-                    Assert.Same(page, Assert.Single(container.Controls.Cast<Control>()));
-                    Assert.True(page.Visible);
+                    Assert.Same(page, Assert.Single(container.Controls.Cast<Control>(), c => c.Visible));
                 }
+                // Each page loaded once, however often it was shown.
+                Assert.Equal(2, Ui.Field<System.Windows.Forms.DataVisualization.Charting.Chart>(f1.DicForms["moltabpage3"], "chart1").Series.Count);
                 ReaderDevice rd = Ui.Field<ReaderDevice>(f1, "readerDev");
                 Ui.Click(f1, "moltabpage8_Click");
                 try
