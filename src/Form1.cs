@@ -809,6 +809,8 @@ namespace UHFReaderManager
 
             // The inventory page is the one shown at startup.
             this.ShowFormByMol(this.moltabpage3);
+            // Under Mono the font autoscaling scales the page area once more after Resize fitted it, so fit it again.
+            this.Form1_Resize(this, EventArgs.Empty);
         }
 
         private void MyOpaqueLayer_MouseLeave(object sender)

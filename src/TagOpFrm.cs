@@ -32,6 +32,9 @@ namespace UHFReaderManager
 
         private void TagOpFrm_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again each time Form1 shows this page anew; the pages are made once.
+            if (DicForms.Count > 0)
+                return;
             AddPageForm(labtabpage1, new Gen2TagOpFrm(readerDev));
             AddPageForm(labtabpage2, new Iso186bopForm(readerDev));
             AddPageForm(labtabpage3, new CustomCmdFrm(readerDev));
@@ -54,8 +57,10 @@ namespace UHFReaderManager
                 pelmaincontainer.Controls[0].Hide();
                 pelmaincontainer.Controls.RemoveAt(0);
             }
-            pelmaincontainer.Controls.Add(frm);
+            // Shown before it is added: Mono raises no VisibleChanged for a hidden page shown
+            // again inside the panel, and the page sets its tag protocol on VisibleChanged.
             frm.Show();
+            pelmaincontainer.Controls.Add(frm);
             foreach (object key in DicForms.Keys)
             {
                 ((Label)key).BackColor = Color.WhiteSmoke;

@@ -26,6 +26,9 @@ namespace ModuleTech
         /// <summary>Whether the access password opens the tag: true when it is secured, false when open.</summary>
         private static bool Access(SimTag t, uint pwd)
         {
+            // An ISO 18000-6B tag has no access password: the Gen2 one set for other tags is not asked for.
+            if (t.Protocol == TagProtocol.ISO180006B)
+                return true;
             if (pwd != 0 && pwd != t.AccessPwd)
                 throw new ModuleException(SimErr.WrongPassword, "wrong access password");
             return pwd == t.AccessPwd;

@@ -342,6 +342,10 @@ namespace ModuleTech
                 return string.Join(",", ((Array)v).Cast<object>().Select(Describe));
             if (v is AntPower)
                 return ((AntPower)v).AntId + ":" + ((AntPower)v).ReadPower + "/" + ((AntPower)v).WritePower;
+            if (v is ReadPlan)
+                return string.Join(";", ((ReadPlan)v).Plans.Select(p => p.Protocol + " ants=" + string.Join(",", p.Antennas)));
+            if (v is TagFilter)
+                return "bank=" + ((TagFilter)v).FilterBank + " bit=" + ((TagFilter)v).FilterAddress + " len=" + ((TagFilter)v).FilterLength + " data=" + ByteFormat.ToHex(((TagFilter)v).FilterData) + (((TagFilter)v).IsInvert ? " invert" : "");
             return v == null ? "null" : v.ToString();
         }
 
