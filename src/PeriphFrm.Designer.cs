@@ -325,7 +325,7 @@ namespace UHFReaderManager
             // 
             this.label1.AutoSize = true;
             this.label1.ChsFont = null;
-            this.label1.ChsText = null;
+            this.label1.ChsText = "PSAM卡槽";
             this.label1.EngFont = null;
             this.label1.EngText = "Card Slot ";
             this.label1.Location = new System.Drawing.Point(34, 41);
