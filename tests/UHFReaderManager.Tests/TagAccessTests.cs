@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -68,7 +69,7 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
-        public void ALockedBankRefusesAWriteWithoutThePassword()
+        public void LockUnlockAndPermaLockDecideWhetherAWriteNeedsThePassword()
         {
             Ui.TagFile(Gen2Tag);
             Ui.Pro(f1 =>
@@ -76,12 +77,21 @@ namespace UHFReaderManager.Tests
                 Form g = Gen2(f1, 3, "0");
                 Ui.Field<TextBox>(g, "tbacspwd").Text = "12345678";
                 Ui.Field<ComboBox>(g, "cbblockobj").SelectedIndex = 4;
-                Ui.Field<ComboBox>(g, "cbblocktype").SelectedIndex = 0;
-                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(g, "btnlock_Click")));
+                Func<int, List<string>> lockAs = type =>
+                {
+                    Ui.Field<ComboBox>(g, "cbblocktype").SelectedIndex = type;
+                    return Ui.Run(() => Ui.Click(g, "btnlock_Click"));
+                };
                 Data(g).Text = "ABCD";
+                Assert.Equal(new[] { "操作成功" }, lockAs(0));
                 Assert.Equal(new[] { "操作失败：memory is write locked (0x0303)" }, Ui.Run(() => Ui.Click(g, "btnwrite_Click")));
                 Ui.Field<CheckBox>(g, "cbisaccesspwd").Checked = true;
                 Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(g, "btnwrite_Click")));
+                Ui.Field<CheckBox>(g, "cbisaccesspwd").Checked = false;
+                Assert.Equal(new[] { "操作成功" }, lockAs(1));
+                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(g, "btnwrite_Click")));
+                Assert.Equal(new[] { "操作成功" }, lockAs(2));
+                Assert.Equal(new[] { "操作失败：permanently locked (0x0303)" }, lockAs(1));
             });
         }
 
