@@ -248,10 +248,10 @@ namespace UHFReaderManager
                 cbbischkant.SelectedIndex = 1;
             tbreaddur.Text = cps.ReadDur.ToString();
             tbreadinterval.Text = cps.ReadInterval.ToString();
-            cbgpo1.Checked = ((cps.InitGpoState >> 3) & 1) == 1;
-            cbgpo2.Checked = ((cps.InitGpoState >> 2) & 1) == 1;
-            cbgpo3.Checked = ((cps.InitGpoState >> 1) & 1) == 1;
-            cbgpo4.Checked = (cps.InitGpoState & 1) == 1;
+            cbgpo1.Checked = (cps.InitGpoState & 1) == 1;
+            cbgpo2.Checked = ((cps.InitGpoState >> 1) & 1) == 1;
+            cbgpo3.Checked = ((cps.InitGpoState >> 2) & 1) == 1;
+            cbgpo4.Checked = ((cps.InitGpoState >> 3) & 1) == 1;
 
             // GPI1 is bit 0, the same mask btnSet_Click uses when writing it back.
             cbgpi1.Checked = ((cps.GpiTrigger) & 1) == 1;

@@ -1318,38 +1318,38 @@ namespace UHFReaderManager
             // cbbregion
             // 
             this.cbbregion.ChsItems = new string[] {
-        "中国",
         "北美",
         "日本",
-        "韩国",
         "欧洲",
-        "印度",
-        "加拿大",
+        "韩国",
+        "中国2",
         "全频段",
-        "中国2"};
+        "中国",
+        "加拿大",
+        "美国2.4G"};
             this.cbbregion.ChsName = "工作区域";
             this.cbbregion.EngItems = new string[] {
-        "China",
         "NorthAmerica ",
         "Japan",
-        "Korea",
         "Europe",
-        "India",
-        "Canada",
+        "Korea",
+        "China2",
         "Open",
-        "China2"};
+        "China",
+        "Canada",
+        "US 2.4G"};
             this.cbbregion.EngName = "region";
             this.cbbregion.FormattingEnabled = true;
             this.cbbregion.Items.AddRange(new object[] {
-            "中国",
             "北美",
             "日本",
-            "韩国",
             "欧洲",
-            "印度",
-            "加拿大",
+            "韩国",
+            "中国2",
             "全频段",
-            "中国2"});
+            "中国",
+            "加拿大",
+            "美国2.4G"});
             this.cbbregion.Location = new System.Drawing.Point(3, 47);
             this.cbbregion.Name = "cbbregion";
             this.cbbregion.Size = new System.Drawing.Size(121, 22);

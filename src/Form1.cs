@@ -955,23 +955,24 @@ namespace UHFReaderManager
             WLock.MyOpaqueLayer mol = (WLock.MyOpaqueLayer)sender;
             // DicForms is keyed by the full layer name, for example "moltabpage3", not the
             // prefix-stripped key used by DicMols. Clicking the page already shown does nothing.
-            if (this.pelmaincontainer.Controls.Contains(this.DicForms[mol.Name])) return;
+            if (this.pelmaincontainer.Controls.Contains(this.DicForms[mol.Name]) && this.DicForms[mol.Name].Visible) return;
 
-            // The container holds at most one page, always at index 0. The old page is hidden and
-            // removed before the new one is added.
-            if (this.pelmaincontainer.Controls.Count > 0)
+            // A page stays in the container once added and only the chosen one is visible: under
+            // Mono a form taken out of the container and put back gets a new handle (its Load and
+            // its panels' Load run again) and raises no VisibleChanged.
+            foreach (Control page in this.pelmaincontainer.Controls)
             {
-                if (this.pelmaincontainer.Controls[0] is ParamSetFrm)
+                if (page is ParamSetFrm && page.Visible)
                 {
-                    ParamSetFrm frm = (ParamSetFrm)this.pelmaincontainer.Controls[0];
+                    ParamSetFrm frm = (ParamSetFrm)page;
                     // Runs each time the settings page is left, so it reads fresh values the next
                     // time it is entered.
                     frm.InitInteRdrFrm();//每：离开读写器配置,进入读写器配置都会进入这里，这样就能读出最新值
                 }
-                this.pelmaincontainer.Controls[0].Hide();
-                this.pelmaincontainer.Controls.RemoveAt(0);
+                page.Hide();
             }
-            this.pelmaincontainer.Controls.Add(this.DicForms[mol.Name]);
+            if (!this.pelmaincontainer.Controls.Contains(this.DicForms[mol.Name]))
+                this.pelmaincontainer.Controls.Add(this.DicForms[mol.Name]);
             this.DicForms[mol.Name].Show();
         }
 

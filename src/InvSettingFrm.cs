@@ -98,6 +98,7 @@ namespace UHFReaderManager
             readerDev.IsUniByAnt = this.cbIsunibyant.Checked;
             readerDev.IsUniByEmdData = this.cbIsunibyadddata.Checked;
             readerDev.IsChanColor = this.cbIschancolor.Checked;
+            readerDev.IsHighestBlf = this.cbIsHighestlinkrate.Checked;
             try
             {
                 // The embedded command and the filter are always sent, even when null. That is how

@@ -236,18 +236,17 @@ namespace UHFReaderManager
 
         private void ShowFormByLab(object sender)
         {
-            // Showing the panel already on screen is a no-op, so repeated clicks do not remove and
-            // re-add it.
-            if (pelmaincontainer.Controls.Contains(DicForms[sender]))
+            // Showing the panel already on screen is a no-op, so repeated clicks do not hide and
+            // show it again.
+            if (pelmaincontainer.Controls.Contains(DicForms[sender]) && DicForms[sender].Visible)
                 return;
-            // The container holds at most one panel; the current one is hidden and removed before
-            // the new one goes in.
-            if (pelmaincontainer.Controls.Count > 0)
-            {
-                pelmaincontainer.Controls[0].Hide();
-                pelmaincontainer.Controls.RemoveAt(0);
-            }
-            pelmaincontainer.Controls.Add(DicForms[sender]);
+            // A panel stays in the container once added and only the chosen one is visible: under
+            // Mono a form taken out of the container and put back gets a new handle (its Load runs
+            // again) and raises no VisibleChanged, from which the panels fill themselves.
+            foreach (Control ctl in pelmaincontainer.Controls)
+                ctl.Hide();
+            if (!pelmaincontainer.Controls.Contains(DicForms[sender]))
+                pelmaincontainer.Controls.Add(DicForms[sender]);
             DicForms[sender].Show();
             // Every key is cast to Label, so only label controls may be used as dictionary keys.
             foreach(object obj in DicForms.Keys)
@@ -331,9 +330,7 @@ namespace UHFReaderManager
         {
             if(curTabpage == labtabpage5)
             {
-                // When tab 5 is current its form is the only control in the container, so index 0
-                // is it.
-                IntegratedRdrFrm contrl = (IntegratedRdrFrm)pelmaincontainer.Controls[0];
+                IntegratedRdrFrm contrl = (IntegratedRdrFrm)DicForms[labtabpage5];
                 contrl.IntegratedRdrFrm_VisibleChanged(null, null);
             }
         }

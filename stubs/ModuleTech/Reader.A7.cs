@@ -108,6 +108,7 @@ namespace ModuleTech
                 || (int)p.Gen2Session < 0 || (int)p.Gen2Session > 3 || p.ReadDur == 0 || p.InvAnts == null || p.InvAnts.Length == 0 || p.InvAnts.Any(a => a < 1 || a > 4)
                 || p.HopTab == null || p.HopTab.Any(f => f < 840000 || f > 960000) || !regions.Contains(p.Rg) || p.InitGpoState > 0x0F || p.GpiTrigger > 0x0F)
                 throw new ModuleException(SimErr.BadValue, "custom parameter out of range");
+            CheckIp(p.IPInfo);
             lock (d.Sync)
             {
                 if (p.UDParams == null || p.UDParams.Length != d.A7.UDParams.Length || p.UDParams.Where((u, i) => u.Name != d.A7.UDParams[i].Name || u.PType != d.A7.UDParams[i].PType).Any())

@@ -308,6 +308,7 @@ namespace ModuleTech
 
         private void SetIp(ReaderIPInfo ip)
         {
+            CheckIp(ip);
             byte[] mac = ip.MACADDR;
             // FFFF00000000 asks the reader to keep its own MAC address.
             if (mac == null || (mac.Length == 6 && mac[0] == 0xFF && mac[1] == 0xFF && mac.Skip(2).All(b => b == 0)))
@@ -315,6 +316,15 @@ namespace ModuleTech
             else if (mac.Length != 6)
                 throw new ModuleException(SimErr.BadValue, "MAC address must be 6 bytes");
             Store("IPAddress", ip);
+        }
+
+        /// <summary>The address, mask and gateway must each be a dotted IPv4 address.</summary>
+        private static void CheckIp(ReaderIPInfo ip)
+        {
+            IPAddress tmp;
+            foreach (string a in new[] { ip.IP, ip.SUBNET, ip.GATEWAY })
+                if (a == null || a.Split('.').Length != 4 || !IPAddress.TryParse(a, out tmp))
+                    throw new ModuleException(SimErr.BadValue, "invalid IP address " + a);
         }
 
         private void Store(string key, object value)

@@ -149,14 +149,9 @@ namespace ModuleTech
     public class ReaderIPInfo
     {
         private byte[] mac;
+        /// <summary>Only holds the addresses; the reader checks them when they are set.</summary>
         public static ReaderIPInfo Create(string ip, string subnet, string gateway)
         {
-            foreach (string a in new[] { ip, subnet, gateway })
-            {
-                System.Net.IPAddress tmp;
-                if (a == null || a.Split('.').Length != 4 || !System.Net.IPAddress.TryParse(a, out tmp))
-                    throw new ModuleException(SimErr.BadValue, "invalid IP address " + a);
-            }
             return new ReaderIPInfo { IP = ip, SUBNET = subnet, GATEWAY = gateway };
         }
         public string IP { get; private set; }
