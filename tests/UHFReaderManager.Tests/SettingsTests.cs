@@ -22,7 +22,10 @@ namespace UHFReaderManager.Tests
 
         static void Text(Form f, string name, string text) { Ui.Field<Control>(f, name).Text = text; }
         static void Pick(Form f, string name, int index) { Ui.Field<ComboBox>(f, name).SelectedIndex = index; }
-        static void Tick(Form f, string name, bool on = true) { Ui.Field<ButtonBase>(f, name).GetType().GetProperty("Checked").SetValue(Ui.Field(f, name), on); }
+        static void Tick(Form f, string name, bool on = true)
+        {
+            if (Ui.Field(f, name) is CheckBox) Ui.Field<CheckBox>(f, name).Checked = on; else Ui.Field<RadioButton>(f, name).Checked = on;
+        }
         static List<string> Press(Form f, string handler) { return Ui.Run(() => Ui.Click(f, handler)); }
 
         const string Restart = "操作成功,读写器将重新启动,请重新连接读写器";
