@@ -152,9 +152,7 @@ namespace UHFReaderManager.Tests
             Ui.TagFile("tag ant=1 epc=E20000000000000000000001", "tag ant=1 epc=0102030405060708 protocol=ISO180006B");
             Ui.Pro(f1 =>
             {
-                ParamSetFrm ps = Ui.Page<ParamSetFrm>(f1, "moltabpage2");
-                Ui.Click(ps, "labtabpage2_Click", Ui.Field(ps, "labtabpage2"));
-                InvSettingFrm set = (InvSettingFrm)Ui.Field<Dictionary<object, Form>>(ps, "DicForms")[Ui.Field(ps, "labtabpage2")];
+                InvSettingFrm set = SettingsTests.Panel<InvSettingFrm>(f1, "labtabpage2");
                 Ui.Field<CheckBox>(set, "cbgen2").Checked = true;
                 Ui.Field<CheckBox>(set, "cb180006b").Checked = true;
                 Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(set, "btnSet_Click")));
@@ -162,6 +160,29 @@ namespace UHFReaderManager.Tests
                 Read(inv, 300);
                 Assert.Equal(new[] { "6B", "GEN2" }, Rows(inv).Items.Cast<ListViewItem>().OrderBy(i => i.SubItems[2].Text).Select(i => i.SubItems[5].Text));
             }, type: 0);
+        }
+
+        [Fact]
+        public void AnEpcSeenOnTwoAntennasIsOneRowUnlessUniqueByAntenna()
+        {
+            Ui.TagFile("ants=1,2", "tag ant=1 epc=E20000000000000000000001", "tag ant=2 epc=E20000000000000000000001");
+            Ui.Pro(f1 =>
+            {
+                InvFrm inv = Ui.Page<InvFrm>(f1, "moltabpage3");
+                Read(inv, 500);
+                Assert.Single(Rows(inv).Items);
+                AdvanceSettingFrm adv = SettingsTests.Panel<AdvanceSettingFrm>(f1, "labtabpage3");
+                foreach (string rb in new[] { "rbyesantiduni", "rbnobankdatauni", "rbnohighestrssi" })
+                    Ui.Field<RadioButton>(adv, rb).Checked = true;
+                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(adv, "btntagdataset_Click")));
+                InvSettingFrm set = SettingsTests.Panel<InvSettingFrm>(f1, "labtabpage2");
+                Ui.Field<CheckBox>(set, "cbIsunibyant").Checked = true;
+                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(set, "btnSet_Click")));
+                inv = Ui.Page<InvFrm>(f1, "moltabpage3");
+                Ui.Click(inv, "btnClear_Click");
+                Read(inv, 500);
+                Assert.Equal(new[] { "1", "2" }, Column(inv, 3).OrderBy(a => a));
+            }, type: 1);
         }
 
         [Fact]
