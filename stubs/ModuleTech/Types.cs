@@ -32,12 +32,12 @@ namespace ModuleTech
     public class ModuleException : Exception
     {
         public int ErrCode { get; private set; }
-        public ModuleException(int code, string msg) : base(msg + " (0x" + code.ToString("X4") + ")") { ErrCode = code; }
+        internal ModuleException(int code, string msg) : base(msg + " (0x" + code.ToString("X4") + ")") { ErrCode = code; }
     }
 
     public class OpFaidedException : ModuleException
     {
-        public OpFaidedException(int code, string msg) : base(code, msg) { }
+        internal OpFaidedException(int code, string msg) : base(code, msg) { }
     }
 
     /// <summary>Selects tags by comparing FilterLength bits of bank FilterBank from bit FilterAddress.</summary>
