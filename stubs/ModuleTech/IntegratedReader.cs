@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
-using System.Text.RegularExpressions;
 using System.Threading;
 using ModuleTech.Gen2;
 using Cmd = ModuleTech.IntegratedCmds.dataCmdCodeE;
@@ -82,7 +81,7 @@ namespace ModuleTech
         /// <summary>Opens the integrated reader on a serial port name (COMn or /dev/ttyX) at the baud rate it runs at.</summary>
         public static IntegratedReader Create(string comPort, int baud)
         {
-            if (comPort == null || !Regex.IsMatch(comPort, @"^(COM\d+|/dev/tty\w+)$", RegexOptions.IgnoreCase))
+            if (!SimDevice.IsSerial(comPort))
                 throw new ModuleException(SimErr.BadAddress, "not a serial port name: " + comPort);
             SimDevice dev = SimDevice.Get(comPort, true);
             dev.Record("Integrated Connect " + comPort + " baud=" + baud);
@@ -223,7 +222,7 @@ namespace ModuleTech
             {
                 case Cmd.WorkMode:
                     var wm = Arg<Params.Param_WorkMode>(args, 0);
-                    Range((int)wm, 0, 2);
+                    Reader.Range((int)wm, 0, 2);
                     set["WorkMode"] = wm;
                     break;
                 case Cmd.ComBaudrate:
@@ -234,18 +233,18 @@ namespace ModuleTech
                 case Cmd.ComCmdFmt:
                     int[] f = Ints(args, 6);
                     // Interface RS232, RS485, Wiegand 26, Wiegand 34; five serial data definitions, three Wiegand ones.
-                    Range(f[0], 0, 3);
-                    Range(f[1], 0, f[0] < 2 ? 4 : 2);
-                    Range(f[2], 0, 255);
-                    Range(f[3], 0, 255);
-                    Range(f[4], 0, 3000);
-                    Range(f[5], 1, 3);
+                    Reader.Range(f[0], 0, 3);
+                    Reader.Range(f[1], 0, f[0] < 2 ? 4 : 2);
+                    Reader.Range(f[2], 0, 255);
+                    Reader.Range(f[3], 0, 255);
+                    Reader.Range(f[4], 0, 3000);
+                    Reader.Range(f[5], 1, 3);
                     set["ComCmdFmt"] = f;
                     break;
                 case Cmd.WgPulsePeriod:
                     int[] wg = Ints(args, 2);
-                    Range(wg[0], 40, 200);
-                    Range(wg[1], 800, 20000);
+                    Reader.Range(wg[0], 40, 200);
+                    Reader.Range(wg[1], 800, 20000);
                     set["WgPulsePeriod"] = wg;
                     break;
                 case Cmd.AntPower:
@@ -256,8 +255,8 @@ namespace ModuleTech
                         if (args.Count != 3 || args.Any(a => !(a is short)))
                             throw new ModuleException(SimErr.BadValue, "expected three powers");
                         int[] p = args.Select(a => (int)(short)a).ToArray();
-                        Range(p[0], 500, 3000);
-                        Range(p[1], 500, 3000);
+                        Reader.Range(p[0], 500, 3000);
+                        Reader.Range(p[1], 500, 3000);
                         set["AntPower"] = p;
                     }
                     break;
@@ -286,7 +285,7 @@ namespace ModuleTech
                     }
                     var rc = Arg<Params.Param_ReaderConf>(args, 0);
                     int rv = Arg<int>(args, 1);
-                    Range(rv, 0, 1);
+                    Reader.Range(rv, 0, 1);
                     // Max EPC length: 0 is 96 bits, 1 is 496; the other items are 0 yes, 1 no.
                     set["ReaderConf." + rc] = rc == Params.Param_ReaderConf.MaxEPCLen ? (rv == 0 ? 96 : 496) : rv;
                     break;
@@ -298,18 +297,18 @@ namespace ModuleTech
                         break;
                     }
                     var pp = Arg<Params.Param_Protocol>(args, 0);
-                    if (pp == Params.Param_Protocol.Session) Range((int)Arg<Session>(args, 1), 0, 3);
-                    else if (pp == Params.Param_Protocol.Target) Range((int)Arg<Target>(args, 1), 0, 3);
-                    else if (pp == Params.Param_Protocol.M) Range(Arg<int>(args, 1), 0, 3);
-                    else Range(Arg<int>(args, 1), -1, 15);
+                    if (pp == Params.Param_Protocol.Session) Reader.Range((int)Arg<Session>(args, 1), 0, 3);
+                    else if (pp == Params.Param_Protocol.Target) Reader.Range((int)Arg<Target>(args, 1), 0, 3);
+                    else if (pp == Params.Param_Protocol.M) Reader.Range(Arg<int>(args, 1), 0, 3);
+                    else Reader.Range(Arg<int>(args, 1), -1, 15);
                     set["Protocol." + pp] = args[1];
                     break;
                 case Cmd.READ_INTERVAL:
-                    Range(Arg<int>(args, 0), 0, 65535);
+                    Reader.Range(Arg<int>(args, 0), 0, 65535);
                     set["READ_INTERVAL"] = args[0];
                     break;
                 case Cmd.LED_BUZZER:
-                    Range(Arg<int>(args, 0), 0, 3);
+                    Reader.Range(Arg<int>(args, 0), 0, 3);
                     set["LED_BUZZER"] = args[0];
                     break;
                 case Cmd.FRE_REGION:
@@ -336,7 +335,7 @@ namespace ModuleTech
                     }
                     else
                     {
-                        Range((int)args[0], 20, 10000);
+                        Reader.Range((int)args[0], 20, 10000);
                         set["FRE_HOPTIME.time"] = args[0];
                     }
                     break;
@@ -355,8 +354,8 @@ namespace ModuleTech
             Begin("ParamSet " + cmd + " " + string.Join(",", args.Select(kv => kv.Key + "=" + Describe(kv.Value))), true);
             if (cmd != Cmd.INT_PARAM)
                 throw new ModuleException(SimErr.UnknownParam, cmd + " takes a list");
-            Range(Need<int>(args, "TAGOP_MODE"), 0, 3);
-            Range(Need<short>(args, "TAGOP_TIME"), 1, short.MaxValue);
+            Reader.Range(Need<int>(args, "TAGOP_MODE"), 0, 3);
+            Reader.Range(Need<short>(args, "TAGOP_TIME"), 1, short.MaxValue);
             if (!args.ContainsKey("TAGOP_FILTER") || !args.ContainsKey("TAGOP_META"))
                 throw new ModuleException(SimErr.BadValue, "filter and metadata missing");
             if (args["TAGOP_FILTER"] != null) Need<TagFilter>(args, "TAGOP_FILTER");
@@ -364,9 +363,9 @@ namespace ModuleTech
             if (args.ContainsKey("TAGOP_PWD") && args["TAGOP_PWD"] != null) Need<uint>(args, "TAGOP_PWD");
             if ((int)args["TAGOP_MODE"] == 3)
             {
-                Range(Need<int>(args, "TAGOP_MEMBNK"), 0, 3);
-                Range(Need<int>(args, "TAGOP_MEMADR"), 0, 255);
-                Range(Need<int>(args, "TAGOP_MEMLEN"), 1, 32);
+                Reader.Range(Need<int>(args, "TAGOP_MEMBNK"), 0, 3);
+                Reader.Range(Need<int>(args, "TAGOP_MEMADR"), 0, 255);
+                Reader.Range(Need<int>(args, "TAGOP_MEMLEN"), 1, 32);
             }
             lock (dev.Sync)
                 dev.Inte["INT_PARAM"] = new Dictionary<string, object>(args);
@@ -451,7 +450,7 @@ namespace ModuleTech
                 int maxEpc = (int)dev.Inte["ReaderConf.MaxEPCLen"];
                 int[] pwr = (int[])dev.Inte["AntPower"];
                 int power = pwr.Length == 1 ? 3000 : pwr[0];
-                int[] hops = (int[])dev.Inte["FRE_HOPTIME.table"] ?? Channels((Region)dev.Inte["FRE_REGION"]);
+                int[] hops = (int[])dev.Inte["FRE_HOPTIME.table"] ?? Reader.HopTable((Region)dev.Inte["FRE_REGION"]).Select(f => (int)f).ToArray();
                 var found = dev.Tags.Where(t => t.Protocol == TagProtocol.GEN2 && dev.ConnectedAnts.Contains(t.Antenna)
                     && t.EpcWords * 16 <= maxEpc && (filter == null || filter.Matches(t))).ToList();
                 if (mode == 1)
@@ -497,17 +496,6 @@ namespace ModuleTech
             }
         }
 
-        /// <summary>The region's own channels in kHz, used while the hop table is the default.</summary>
-        private static int[] Channels(Region r)
-        {
-            int start = 920625, step = 250, n = 16;
-            if (r == Region.NA) { start = 902750; step = 500; n = 50; }
-            else if (r == Region.EU3) { start = 865700; step = 600; n = 4; }
-            else if (r == Region.PRC2) start = 840625;
-            else if (r == Region.OPEN) { start = 840250; step = 500; n = 240; }
-            return Enumerable.Range(0, n).Select(i => start + i * step).ToArray();
-        }
-
         private static T Arg<T>(List<object> args, int i)
         {
             if (args == null || args.Count <= i || !(args[i] is T))
@@ -528,12 +516,6 @@ namespace ModuleTech
             if (!args.TryGetValue(key, out v) || !(v is T))
                 throw new ModuleException(SimErr.BadValue, key + " must be a " + typeof(T).Name);
             return (T)v;
-        }
-
-        private static void Range(int v, int min, int max)
-        {
-            if (v < min || v > max)
-                throw new ModuleException(SimErr.BadValue, "value " + v + " out of range " + min + ".." + max);
         }
 
         private static string Describe(object v)

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
-using System.Text.RegularExpressions;
 using System.Threading;
 using ModuleTech.Gen2;
 
@@ -56,7 +55,7 @@ namespace ModuleTech
 
         private Reader(string addr, int ports)
         {
-            bool serial = Regex.IsMatch(addr, @"^(COM\d+|/dev/tty\w+)$", RegexOptions.IgnoreCase);
+            bool serial = SimDevice.IsSerial(addr);
             IPAddress ip;
             if (!serial && !(addr.Split('.').Length == 4 && IPAddress.TryParse(addr, out ip)))
                 throw new ModuleException(SimErr.BadAddress, "not an IPv4 address or serial port name: " + addr);
@@ -97,7 +96,7 @@ namespace ModuleTech
         }
 
         /// <summary>The channels of a region, in kHz.</summary>
-        private static uint[] HopTable(Region r)
+        internal static uint[] HopTable(Region r)
         {
             int start = 920625, step = 250, n = 16;
             switch (r)
@@ -340,7 +339,7 @@ namespace ModuleTech
             return (T)value;
         }
 
-        private static void Range(int v, int min, int max)
+        internal static void Range(int v, int min, int max)
         {
             if (v < min || v > max)
                 throw new ModuleException(SimErr.BadValue, "value " + v + " out of range " + min + ".." + max);
