@@ -7,16 +7,6 @@ namespace UHFReaderManager.Tests
 {
     public class ConnectTests
     {
-        /// <summary>Fills the connect window as a user would and clicks Connect; onView gets the view that opens.</summary>
-        internal static List<string> Connect(ConnectFrm cf, string addr, int type, Func<Form, bool> onView = null, bool serial = false, bool save = false)
-        {
-            Ui.Field<RadioButton>(cf, serial ? "mradiobutton_com" : "mradiobutton_ip").Checked = true;
-            if (serial) Ui.Field<ComboBox>(cf, "mcombox_com").Text = addr; else Ui.Field<TextBox>(cf, "tbrdraddr").Text = addr;
-            Ui.Field<ComboBox>(cf, "cbbrdrtype").SelectedIndex = type;
-            Ui.Field<CheckBox>(cf, "mcheckbox_connectsave").Checked = save;
-            return Ui.Run(() => Ui.Click(cf, "btnConnect_Click"), onView);
-        }
-
         [Theory]
         [InlineData("127.0.0.1", false)]
         [InlineData("COM3", true)]
@@ -27,7 +17,7 @@ namespace UHFReaderManager.Tests
             {
                 Ui.Show(cf);
                 Form_easy seen = null;
-                var msgs = Connect(cf, addr, 0, f =>
+                var msgs = Ui.Connect(cf, addr, 0, f =>
                 {
                     if (!(f is Form_easy)) return false;
                     seen = (Form_easy)f;
@@ -49,10 +39,10 @@ namespace UHFReaderManager.Tests
             using (ConnectFrm cf = new ConnectFrm())
             {
                 Ui.Show(cf);
-                Assert.Equal(new[] { "请输入读写器地址IP" }, Connect(cf, "", 0));
-                Assert.Equal(new[] { "请输入读写器地址COM" }, Connect(cf, " ", 0, serial: true));
-                Assert.Equal(new[] { "请选择读写器类型" }, Connect(cf, "127.0.0.1", -1));
-                var bad = Connect(cf, "192.168.1", 0);
+                Assert.Equal(new[] { "请输入读写器地址IP" }, Ui.Connect(cf, "", 0));
+                Assert.Equal(new[] { "请输入读写器地址COM" }, Ui.Connect(cf, " ", 0, serial: true));
+                Assert.Equal(new[] { "请选择读写器类型" }, Ui.Connect(cf, "127.0.0.1", -1));
+                var bad = Ui.Connect(cf, "192.168.1", 0);
                 Assert.Equal("连接失败，错误信息：\n错误代码:0101\n可能原因:读写器地址不是IPv4地址，也不是串口名\n解决方法:请输入正确的IP地址（如127.0.0.1）或串口名（如COM3）\n", Assert.Single(bad));
                 Assert.Null(cf.readerDev.Rdr);
             }
@@ -66,7 +56,7 @@ namespace UHFReaderManager.Tests
             using (ConnectFrm cf = new ConnectFrm())
             {
                 Ui.Show(cf);
-                Connect(cf, "127.0.0.2", 2, leave, save: true);
+                Ui.Connect(cf, "127.0.0.2", 2, leave, save: true);
             }
             using (ConnectFrm cf = new ConnectFrm())
             {
@@ -78,7 +68,7 @@ namespace UHFReaderManager.Tests
                 Assert.False(Ui.Field<Label>(cf, "labtiprdraddr").Visible);
                 Ui.Click(cf, "labtiprdraddr_MouseDown");
                 Assert.Equal("127.0.0.2", Ui.Field<TextBox>(cf, "tbrdraddr").Text);
-                Connect(cf, "127.0.0.2", 2, leave, save: false);
+                Ui.Connect(cf, "127.0.0.2", 2, leave, save: false);
             }
             using (ConnectFrm cf = new ConnectFrm())
             {
@@ -100,7 +90,7 @@ namespace UHFReaderManager.Tests
                 {
                     Assert.Equal(AppLangConf.AppLangCode.AppLang_English, AppLangConf.lang);
                     Assert.Equal("profession", Ui.Field<RadioButton>(cf, "mradiobutton_prof").Text);
-                    var bad = Connect(cf, "nowhere", 0);
+                    var bad = Ui.Connect(cf, "nowhere", 0);
                     Assert.StartsWith("Open Failed, error information:\nErrCode:0101\nReason:The reader address is neither", Assert.Single(bad));
                 }
                 finally

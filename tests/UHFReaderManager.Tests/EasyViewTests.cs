@@ -12,7 +12,7 @@ namespace UHFReaderManager.Tests
         {
             ConnectFrm cf = new ConnectFrm();
             Ui.Show(cf);
-            ConnectTests.Connect(cf, "127.0.0.1", 1, f =>
+            Ui.Connect(cf, "127.0.0.1", 1, f =>
             {
                 if (!(f is Form_easy)) return false;
                 Form_easy fe = (Form_easy)f;
@@ -105,7 +105,7 @@ namespace UHFReaderManager.Tests
             Ui.TagFile("tag ant=1 epc=E20000000000000000000001");
             ConnectFrm cf = new ConnectFrm();
             Ui.Show(cf);
-            var msgs = ConnectTests.Connect(cf, "127.0.0.1", 0, f =>
+            var msgs = Ui.Connect(cf, "127.0.0.1", 0, f =>
             {
                 if (!(f is Form_easy)) return false;
                 Form_easyinv inv = (Form_easyinv)((Form_easy)f).DicForms["moltabpage3"];

@@ -92,11 +92,8 @@ namespace UHFReaderManager.Tests
             {
                 Show(cf);
                 Field<RadioButton>(cf, "mradiobutton_prof").Checked = true;
-                Field<RadioButton>(cf, "mradiobutton_ip").Checked = true;
-                Field<TextBox>(cf, "tbrdraddr").Text = addr;
-                Field<ComboBox>(cf, "cbbrdrtype").SelectedIndex = type;
                 bool opened = false;
-                var msgs = Run(() => Click(cf, "btnConnect_Click"), f =>
+                var msgs = Connect(cf, addr, type, f =>
                 {
                     if (!(f is Form1)) return false;
                     opened = true;
@@ -107,6 +104,16 @@ namespace UHFReaderManager.Tests
                 Assert.True(opened, "the full view did not open: " + string.Join(" | ", msgs));
                 return msgs;
             }
+        }
+
+        /// <summary>Fills the connect window as a user would and clicks Connect; onView gets the view that opens.</summary>
+        public static List<string> Connect(ConnectFrm cf, string addr, int type, Func<Form, bool> onView = null, bool serial = false, bool save = false)
+        {
+            Field<RadioButton>(cf, serial ? "mradiobutton_com" : "mradiobutton_ip").Checked = true;
+            if (serial) Field<ComboBox>(cf, "mcombox_com").Text = addr; else Field<TextBox>(cf, "tbrdraddr").Text = addr;
+            Field<ComboBox>(cf, "cbbrdrtype").SelectedIndex = type;
+            Field<CheckBox>(cf, "mcheckbox_connectsave").Checked = save;
+            return Run(() => Click(cf, "btnConnect_Click"), onView);
         }
 
         /// <summary>Opens a page of the full view through its tab (e.g. "moltabpage3") and returns it.</summary>
