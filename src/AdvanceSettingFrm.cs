@@ -145,7 +145,7 @@ namespace UHFReaderManager
                 return;
             // These indices must stay the inverse of the mapping in btnregionget_Click; reordering
             // the combo items means changing both switches. An index outside 0..8 would send
-            // ModuleTech.Region.NONE.
+            // Region.NONE.
             switch (cbbregion.SelectedIndex)
             {
                 case 0:
