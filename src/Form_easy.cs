@@ -95,6 +95,8 @@ namespace UHFReaderManager
             DicForms.Add("moltabpage3", frm);
             ShowFormByMol(moltabpage3);
             #endregion
+            // Under Mono the font autoscaling scales the page area once more after Resize fitted it, so fit it again.
+            this.Form1_Resize(this, EventArgs.Empty);
         }
 
         //hide the mol
