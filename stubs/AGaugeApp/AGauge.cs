@@ -9,7 +9,7 @@ namespace AGaugeApp
 {
     public class AGauge : Control
     {
-        public enum NeedleColorEnum { Gray, Red, Green, Blue, Yellow, Violet, Magenta }
+        public enum NeedleColorEnum { Violet }
 
         private float value;
 

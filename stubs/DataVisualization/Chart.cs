@@ -8,9 +8,9 @@ using System.Linq;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum GradientStyle { None, LeftRight, TopBottom }
+    public enum GradientStyle { TopBottom }
 
-    public enum AxisEnabled { Auto, True, False }
+    public enum AxisEnabled { False }
 
     public class Chart : Control, ISupportInitialize
     {
@@ -150,7 +150,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         internal Series series;
         private double[] yValues = new double[0];
-        public string AxisLabel { get; set; }
+        internal string AxisLabel { get; set; }
         public Color Color { get; set; }
 
         /// <summary>Setting new values redraws the chart.</summary>

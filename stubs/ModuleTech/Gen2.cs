@@ -1,5 +1,5 @@
 // Stand-in for the reader vendor's SDK (ModuleTech.Gen2): the EPC Gen2 types the program uses,
-// written from its callers only (shared/sdk-surface.md).
+// written from its callers only.
 namespace ModuleTech.Gen2
 {
     /// <summary>0 reserved, 1 EPC, 2 TID, 3 user.</summary>

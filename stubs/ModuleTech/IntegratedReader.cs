@@ -1,9 +1,8 @@
 // Stand-in for the reader vendor's SDK (ModuleTech.IntegratedReader): a simulated integrated
 // (all-in-one) reader on a serial port, in memory (no port is opened), written from the program's
-// callers only (shared/sdk-surface.md). It keeps every setting per IntegratedCmds.dataCmdCodeE
-// code for the life of the process (one device per port and tag file, see SimDevice.cs), hands
-// each back with the type the pages read, and while listening raises tag events from the tag
-// file's field of tags.
+// callers only. It keeps every setting per IntegratedCmds.dataCmdCodeE code for the life of the
+// process (one device per port and tag file, see SimDevice.cs), hands each back with the type the
+// pages read, and while listening raises tag events from the tag file's field of tags.
 using System;
 using System.Collections.Generic;
 using System.Linq;

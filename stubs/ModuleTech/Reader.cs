@@ -1,7 +1,7 @@
 // Stand-in for the reader vendor's SDK (ModuleTech.Reader): a simulated reader in memory behind
-// the SDK's own API, written from the program's callers only (shared/sdk-surface.md). It opens no
-// socket or port; its answers are computed from what it was told and from its tag file (see
-// SimDevice.cs). Tag memory operations are in Reader.TagOps.cs.
+// the SDK's own API, written from the program's callers only. It opens no socket or port; its
+// answers are computed from what it was told and from its tag file (see SimDevice.cs). Tag memory
+// operations are in Reader.TagOps.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;

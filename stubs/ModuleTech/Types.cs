@@ -1,6 +1,6 @@
 // Stand-in for the reader vendor's SDK (ModuleTech): the plain data types, enums and exceptions
-// that the program uses, written from its callers only (shared/sdk-surface.md). The simulated
-// reader itself is in Reader.cs.
+// that the program uses, written from its callers only. The simulated reader itself is in
+// Reader.cs.
 using System;
 using System.Collections.Generic;
 using System.Linq;
