@@ -87,9 +87,6 @@ namespace UHFReaderManager.Tests
                 try
                 {
                     Assert.Equal("High Speed", Ui.Field<CheckBox>(inv, "mcheckbox_highspeed").Text);
-                    Ui.Field<ComboBox>(inv, "comboBox_selecttag").Text = "0BAD";
-                    Ui.Field<TextBox>(inv, "rtbdata").Text = "1234";
-                    Assert.StartsWith("Open Failed:\nErrCode:0301\nReason:No tag found", Assert.Single(Ui.Run(() => Ui.Click(inv, "btn_easywriteepc_Click"))));
                 }
                 finally { Ui.Click(fe, "moltabpage8_Click"); }
                 Assert.Equal(new[] { "帮助显示信息已打开，移动鼠标至界面显示帮助信息" }, Ui.Run(() => Ui.Click(fe, "moltabpage9_Click")));

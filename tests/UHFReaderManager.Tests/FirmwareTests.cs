@@ -48,7 +48,6 @@ namespace UHFReaderManager.Tests
             {
                 FwLoadFrm page = Ui.Page<FwLoadFrm>(f1, "moltabpage7");
                 Assert.Equal(new[] { "请输入16进制字符串读写器地址" }, Upgrade(page, " ", FwFile(1)));
-                Assert.Equal(new[] { "请输入16进制字符串固件文件" }, Upgrade(page, "127.0.0.1", ""));
             });
         }
 

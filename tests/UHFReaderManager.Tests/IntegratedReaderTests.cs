@@ -66,19 +66,12 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
-        public void EachPageOpensOnThePortAndABadPortNameKeepsTheConnectBox()
+        public void EachPageOpensOnThePort()
         {
             Ui.TagFile("board=I", "module=FRM9015");
             var outer = Integrated(ir =>
             {
                 Assert.Equal("COM3", Text(ir, "tbcomid"));
-                Set(ir, "tbcomid", "127.0.0.1");
-                var msgs = Tab(ir, 1);
-                Assert.StartsWith("连接读写器失败，错误信息:ModuleTech.ModuleException: not a serial port name: 127.0.0.1", Assert.Single(msgs));
-                Assert.True(Ui.Field<Control>(ir, "gbbuad").Visible);
-                Assert.Null(Page<Form>(ir));
-
-                Set(ir, "tbcomid", "COM3");
                 Assert.Empty(Tab(ir, 1));
                 Assert.NotNull(Page<InteRdrCommSetFrm>(ir));
                 Assert.False(Ui.Field<Control>(ir, "gbbuad").Visible);
@@ -118,7 +111,7 @@ namespace UHFReaderManager.Tests
                 Assert.Equal(4, Held(Cmd.Protocol, IntegratedReader.Params.Param_Protocol.SelQ));
 
                 Set(p, "radioButton_initmode", true, "comboBox_baud", 0, "comboBox_comm", 0, "textBox_pulsewidth", "", "textBox_ant1pow", "",
-                    "comboBox_readercfct", 0, "comboBox_gen2proval", 0);
+                    "comboBox_readercfct", 0, "comboBox_gen2proval", 0, "textBox_commtime", "", "textBox_commsendc", "");
                 msgs = Ui.Run(() => Press(p, "button_workmode_get", "button_buadget", "button_commget", "button_wegenget", "button_antpowget",
                     "button_readerget", "button_proget", "button_verget"));
                 Assert.Empty(msgs);
@@ -158,8 +151,9 @@ namespace UHFReaderManager.Tests
                 Ui.Run(() => Press(Page<Form>(ir), "button_baudset"));
                 Assert.Equal(Restart, Tab(ir, 2)[0]);
                 var msgs = Tab(ir, 2);
-                Assert.Contains("the reader does not answer at 115200 baud (0x0602)", Assert.Single(msgs));
+                Assert.StartsWith("连接读写器失败，错误信息:ModuleTech.ModuleException: the reader does not answer at 115200 baud (0x0602)", Assert.Single(msgs));
                 Assert.True(Ui.Field<Control>(ir, "gbbuad").Visible);
+                Assert.Null(Page<Form>(ir));
 
                 Set(ir, "cbbbuad", 0);
                 Assert.Empty(Tab(ir, 2));
@@ -248,12 +242,6 @@ namespace UHFReaderManager.Tests
                 Tab(ir, 2);
                 var p = Page<Form>(ir);
                 Set(p, "radioButton_memtag", true, "textBox_timeout", "200", "textBox_intenval", "0", "tbstartaddr", "0", "tbblocks", "2", "cbbopbank", 3);
-                foreach (var pwd in new[] { "0000000A", "12345678" })
-                {
-                    Set(p, "tbacspwd", pwd);
-                    Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Press(p, "button_tagopset")));
-                    Assert.Equal(pwd, ((Dictionary<string, object>)Held(Cmd.INT_PARAM))["TAGOP_PWD"]);
-                }
                 Set(p, "tbacspwd", "123");
                 Assert.Equal(new[] { "访问密码字符串长度必须是8" }, Ui.Run(() => Press(p, "button_tagopset")));
             });

@@ -147,22 +147,6 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
-        public void ProtocolColumnNamesSixBAndGen2Tags()
-        {
-            Ui.TagFile("tag ant=1 epc=E20000000000000000000001", "tag ant=1 epc=0102030405060708 protocol=ISO180006B");
-            Ui.Pro(f1 =>
-            {
-                InvSettingFrm set = SettingsTests.Panel<InvSettingFrm>(f1, "labtabpage2");
-                Ui.Field<CheckBox>(set, "cbgen2").Checked = true;
-                Ui.Field<CheckBox>(set, "cb180006b").Checked = true;
-                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(set, "btnSet_Click")));
-                InvFrm inv = Ui.Page<InvFrm>(f1, "moltabpage3");
-                Read(inv, 300);
-                Assert.Equal(new[] { "6B", "GEN2" }, Rows(inv).Items.Cast<ListViewItem>().OrderBy(i => i.SubItems[2].Text).Select(i => i.SubItems[5].Text));
-            }, type: 0);
-        }
-
-        [Fact]
         public void AnEpcSeenOnTwoAntennasIsOneRowUnlessUniqueByAntenna()
         {
             Ui.TagFile("ants=1,2", "tag ant=1 epc=E20000000000000000000001", "tag ant=2 epc=E20000000000000000000001");

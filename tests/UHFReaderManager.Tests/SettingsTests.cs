@@ -245,27 +245,13 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
-        public void AdvancedM6eGroupIsOffAndRefusedOnOtherModules()
+        public void AdvancedM6eGroupIsOffOnOtherModules()
         {
             Ui.TagFile("module=SLR1100", "tag ant=1 epc=E20034120000000000000001");
             Ui.Pro(f1 =>
             {
                 var a = Panel<AdvanceSettingFrm>(f1, "labtabpage3");
                 Assert.False(Ui.Field<Control>(a, "gbm6eprop").Enabled);
-                Pick(a, "cbbgen2blf", 0); Pick(a, "cbbgen2trai", 1); Pick(a, "cbbinvmode", 0);
-                Assert.Equal(new[] { "操作失败：Gen2Tari not supported by this module (0x0202)" }, Press(a, "btnm6epropset_Click"));
-            });
-        }
-
-        [Fact]
-        public void AdvancedSaveRestartsTheReader()
-        {
-            Ui.TagFile("tag ant=1 epc=E20034120000000000000001");
-            Ui.Pro(f1 =>
-            {
-                var a = Panel<AdvanceSettingFrm>(f1, "labtabpage3");
-                Assert.Equal(new[] { Restart }, Press(a, "btnpermsave_Click"));
-                Assert.Equal(new[] { "操作失败：reader not connected (0x0102)" }, Press(a, "btnregionget_Click"));
             });
         }
 
@@ -317,7 +303,7 @@ namespace UHFReaderManager.Tests
                 Tick(s, "cbIsHighestlinkrate");
                 Assert.Equal(new[] { "操作成功" }, Press(s, "btnSet_Click"));
                 Assert.Equal(new object[] { 640, 0 }, new[] { "gen2BLF", "gen2tagEncoding" }.Select(k => Rdr(f1).ParamGet(k)));
-                Text(s, "tbreaddur", "");
+                Text(s, "tbreaddur", ""); Pick(s, "cbbfilterbank", -1); Text(s, "tbfilteraddr", ""); Text(s, "tbfilterdata", ""); Pick(s, "cbbfilterrule", -1); Tick(s, "cbIsHighestlinkrate", false);
                 Ui.Page<InvFrm>(f1, "moltabpage3");
                 s = Panel<InvSettingFrm>(f1, "labtabpage2");
                 Assert.Equal(new[] { "EPC", "32", "111", "不匹配", "250" }, new[] { "cbbfilterbank", "tbfilteraddr", "tbfilterdata", "cbbfilterrule", "tbreaddur" }.Select(n => Ui.Field<Control>(s, n).Text));

@@ -177,9 +177,16 @@ namespace UHFReaderManager.Tests
                 Ui.Field<CheckBox>(g, "cbisaccesspwd").Checked = true;
                 Ui.Field<TextBox>(g, "tbacspwd").Text = "87654321";
                 Assert.Equal(new[] { "操作失败：wrong access password (0x0302)" }, Ui.Run(() => Ui.Click(g, "btnRead_Click")));
-                // The inventory's tag filter picks the weaker second tag.
+                // The inventory's tag filter (last EPC byte 02) picks the weaker second tag.
                 Ui.Field<CheckBox>(g, "cbisaccesspwd").Checked = false;
-                Ui.Field<ReaderDevice>(f1, "readerDev").tagfilter = new ModuleTech.Gen2.Gen2TagFilter(8, new byte[] { 0x02 }, ModuleTech.Gen2.MemBank.EPC, 120, false);
+                Form s = SettingsTests.Panel<InvSettingFrm>(f1, "labtabpage2");
+                Ui.Field<CheckBox>(s, "cbIsTagfilter").Checked = true;
+                Ui.Field<ComboBox>(s, "cbbfilterbank").SelectedIndex = 1;
+                Ui.Field<TextBox>(s, "tbfilteraddr").Text = "120";
+                Ui.Field<TextBox>(s, "tbfilterdata").Text = "00000010";
+                Ui.Field<ComboBox>(s, "cbbfilterrule").SelectedIndex = 0;
+                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Ui.Click(s, "btnSet_Click")));
+                g = Gen2(f1, 1, "2", "6");
                 Assert.Empty(Ui.Run(() => Ui.Click(g, "btnRead_Click")));
                 Assert.Equal("E20034120000000000000002", Data(g).Text);
             });
