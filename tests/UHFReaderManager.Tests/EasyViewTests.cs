@@ -78,6 +78,26 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
+        public void AReaderErrorWhileReadingStopsAndIsShown()
+        {
+            Ui.TagFile("tag ant=1 epc=E20000000000000000000001");
+            using (Easy((fe, inv) =>
+            {
+                Ui.Field<ComboBox>(inv, "mcombox_powers").Text = "3000";
+                var msgs = Ui.Run(() =>
+                {
+                    Ui.Click(inv, "btnStart_Click");
+                    Ui.Wait(300);
+                    Ui.Field<ReaderDevice>(inv, "readerDev").Rdr.Disconnect();
+                    Ui.Wait(600);
+                });
+                Assert.Equal("异常，错误信息：\n错误代码:0102\n可能原因:读写器或天线未连接\n解决方法:请检查连接后重新连接读写器\n", Assert.Single(msgs));
+                Assert.True(Ui.Field<Button>(inv, "btnStart").Enabled);
+                Assert.False(inv.IsReading);
+            })) { }
+        }
+
+        [Fact]
         public void EasyViewLanguageAndHelpFollowTheConnectWindow()
         {
             Ui.TagFile("tag ant=1 epc=E20000000000000000000001");
