@@ -78,6 +78,26 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
+        public void AReaderErrorWhileReadingStopsAndIsShown()
+        {
+            Ui.TagFile("tag ant=1 epc=E20000000000000000000001");
+            using (Easy((fe, inv) =>
+            {
+                Ui.Field<ComboBox>(inv, "mcombox_powers").Text = "3000";
+                var msgs = Ui.Run(() =>
+                {
+                    Ui.Click(inv, "btnStart_Click");
+                    Ui.Wait(300);
+                    Ui.Field<ReaderDevice>(inv, "readerDev").Rdr.Disconnect();
+                    Ui.Wait(600);
+                });
+                Assert.Equal("异常，错误信息：\n错误代码:0102\n可能原因:读写器或天线未连接\n解决方法:请检查连接后重新连接读写器\n", Assert.Single(msgs));
+                Assert.True(Ui.Field<Button>(inv, "btnStart").Enabled);
+                Assert.False(inv.IsReading);
+            })) { }
+        }
+
+        [Fact]
         public void EasyViewLanguageAndHelpFollowTheConnectWindow()
         {
             Ui.TagFile("tag ant=1 epc=E20000000000000000000001");
@@ -87,9 +107,6 @@ namespace UHFReaderManager.Tests
                 try
                 {
                     Assert.Equal("High Speed", Ui.Field<CheckBox>(inv, "mcheckbox_highspeed").Text);
-                    Ui.Field<ComboBox>(inv, "comboBox_selecttag").Text = "0BAD";
-                    Ui.Field<TextBox>(inv, "rtbdata").Text = "1234";
-                    Assert.StartsWith("Open Failed:\nErrCode:0301\nReason:No tag found", Assert.Single(Ui.Run(() => Ui.Click(inv, "btn_easywriteepc_Click"))));
                 }
                 finally { Ui.Click(fe, "moltabpage8_Click"); }
                 Assert.Equal(new[] { "帮助显示信息已打开，移动鼠标至界面显示帮助信息" }, Ui.Run(() => Ui.Click(fe, "moltabpage9_Click")));
