@@ -90,6 +90,7 @@ namespace UHFReaderManager
             }
             catch (System.Exception ex)
             {
+                MessageFrm.OpFailed(ex);
             }
            
         }
@@ -237,11 +238,11 @@ namespace UHFReaderManager
                 MessageFrm.ShowTip(mtext);
                 return;
             }
-            if (readerDev.InvAnts.Length > 0)
-                this.readerDev.Rdr.ParamSet("ReadPlan", new SimpleReadPlan(TagProtocol.GEN2,
-                    readerDev.InvAnts));
             try
             {
+                if (readerDev.InvAnts.Length > 0)
+                    this.readerDev.Rdr.ParamSet("ReadPlan", new SimpleReadPlan(TagProtocol.GEN2,
+                        readerDev.InvAnts));
                 Control[] trycontrols = { mcombox_powers };
                 if (!CheckControl.Check(trycontrols))
                     return;
@@ -276,7 +277,6 @@ namespace UHFReaderManager
                 return;
             }
 
-            IsRead = true;
             //快速模式
             BackReadOption backreadopt = new BackReadOption();
             BackReadOption.FastReadTagMetaData readops = new BackReadOption.FastReadTagMetaData();
@@ -302,11 +302,9 @@ namespace UHFReaderManager
                 backreadopt.ReadInterval = (uint)(readerDev.ReadInterval);
             }
 
-            this.readerDev.Rdr.ParamSet("BackReadOption", backreadopt);
-
-
             try
             {
+                this.readerDev.Rdr.ParamSet("BackReadOption", backreadopt);
                 this.readerDev.Rdr.StartReading();
 
             }
@@ -324,6 +322,7 @@ namespace UHFReaderManager
                 MessageFrm.ShowTip(mtext);
                 return;
             }
+            IsRead = true;
             // The screen refreshes once per read duration, so rows update at the same pace as
             // reads.
             timer1.Interval = readerDev.ReadDur;

@@ -94,6 +94,8 @@ namespace UHFReaderManager.Tests
                 Assert.Equal("异常，错误信息：\n错误代码:0102\n可能原因:读写器或天线未连接\n解决方法:请检查连接后重新连接读写器\n", Assert.Single(msgs));
                 Assert.True(Ui.Field<Button>(inv, "btnStart").Enabled);
                 Assert.False(inv.IsReading);
+                // Start on the lost reader is refused with the reason.
+                Assert.Equal("操作失败：\n错误代码:0102\n可能原因:读写器或天线未连接\n解决方法:请检查连接后重新连接读写器\n", Assert.Single(Ui.Run(() => Ui.Click(inv, "btnStart_Click"))));
             })) { }
         }
 
