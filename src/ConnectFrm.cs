@@ -107,6 +107,7 @@ namespace UHFReaderManager
                     if (!st[i].Contains("BthModem"))
                         s.Add( "                     " + (String)hklm.GetValue(st[i]));
                 }
+                hklm.Close();
             }
             return s.ToArray();
         }
@@ -326,7 +327,8 @@ namespace UHFReaderManager
                     this.Cursor = Cursors.WaitCursor;
 
                     // This connects to the reader. On failure it throws, the catch blocks below
-                    // restore the cursor, and the form stays open for another try.
+                    // restore the cursor and let go of a reader that connected but failed a later
+                    // query, and the form stays open for another try.
                     Reader rdr = Reader.Create(readerDev.ComId, (ModuleTech.Region)RegionCodePlan.RegionCode_China2, readerDev.AntportNum);
                     // Custom ARM7 firmware and integrated readers are flagged for the other views.
                     // Every other reader clears both flags, so none are left over from a previous
@@ -374,13 +376,13 @@ namespace UHFReaderManager
                         || readerDev.Rdr.HwDetails.module == ModuleTech.Reader.Module_Type.M6E_MICRO)
                         readerDev.IsSupport6b = true;
 
-                    // The read duration grows with the number of connected antennas: 1 gives 75, 2
-                    // gives 200, 3 gives 450 and 4 gives 800. Five or more antennas, or none,
-                    // leave ReadDur at whatever value it already held.
-                    if (readerDev.InvAnts.Length == 1) readerDev.ReadDur = 75;
+                    // The read duration grows with the number of connected antennas: none or 1
+                    // gives 75, 2 gives 200, 3 gives 450 and 4 or more give 800. It is also the
+                    // inventory pages' refresh interval, which must not be 0.
+                    if (readerDev.InvAnts.Length <= 1) readerDev.ReadDur = 75;
                     else if (readerDev.InvAnts.Length == 2) readerDev.ReadDur = 200;
                     else if (readerDev.InvAnts.Length == 3) readerDev.ReadDur = 450;
-                    else if (readerDev.InvAnts.Length == 4) readerDev.ReadDur = 800;
+                    else readerDev.ReadDur = 800;
                     readerDev.ReadInterval = 0;
                     // An empty antenna list leaves the reader's read plan unchanged.
                     if (readerDev.InvAnts.Length > 0)
@@ -423,6 +425,7 @@ namespace UHFReaderManager
                 catch (ModuleException ex)
                 {
                     this.Cursor = Cursors.Arrow;
+                    if (readerDev.Rdr != null) { readerDev.Rdr.Disconnect(); readerDev.Reset(); }
                     // The module error code is turned into readable text through the error library
                     // loaded in ConnectFrm_Load.
                     MessageFrm.ShowTip(new MultiLangText("连接失败，错误信息：" + readerDev.Rec.getErrcodefortmatstring(ex.ErrCode), "Open Failed, error information:" + readerDev.Rec.getErrcodefortmatstring(ex.ErrCode)));
@@ -431,6 +434,7 @@ namespace UHFReaderManager
                 catch (Exception ex)
                 {
                     this.Cursor = Cursors.Arrow;
+                    if (readerDev.Rdr != null) { readerDev.Rdr.Disconnect(); readerDev.Reset(); }
                     MessageFrm.ShowTip(new MultiLangText("连接失败，错误信息：" + ex.ToString(), "Open Failed, error information:" + ex.ToString()));
                 }
             }

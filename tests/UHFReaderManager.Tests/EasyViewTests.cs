@@ -7,12 +7,12 @@ namespace UHFReaderManager.Tests
 {
     public class EasyViewTests
     {
-        /// <summary>Connects in the easy view (two-antenna type) and runs body on its inventory page.</summary>
-        static ConnectFrm Easy(Action<Form_easy, Form_easyinv> body, bool leave = true)
+        /// <summary>Connects in the easy view (two-antenna type unless told) and runs body on its inventory page.</summary>
+        static ConnectFrm Easy(Action<Form_easy, Form_easyinv> body, bool leave = true, int type = 1)
         {
             ConnectFrm cf = new ConnectFrm();
             Ui.Show(cf);
-            Ui.Connect(cf, "127.0.0.1", 1, f =>
+            Ui.Connect(cf, "127.0.0.1", type, f =>
             {
                 if (!(f is Form_easy)) return false;
                 Form_easy fe = (Form_easy)f;
@@ -52,6 +52,19 @@ namespace UHFReaderManager.Tests
                 Ui.Click(inv, "btnClear_Click");
                 Assert.Empty(lv.Items);
             })) { }
+        }
+
+        [Fact]
+        public void AnEightPortReaderWithFiveAntennasReadsThemAll()
+        {
+            Ui.TagFile("ants=1,2,3,4,5", "tag ant=1 epc=E20000000000000000000001", "tag ant=5 epc=E20000000000000000000005");
+            using (Easy((fe, inv) =>
+            {
+                Ui.Click(inv, "btnStart_Click");
+                Ui.Wait(1000);
+                Ui.Click(inv, "btnStop_Click");
+                Assert.Equal(new[] { "E20000000000000000000001", "E20000000000000000000005" }, Epcs(inv));
+            }, type: 4)) { }
         }
 
         [Fact]
