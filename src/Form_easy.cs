@@ -69,6 +69,7 @@ namespace UHFReaderManager
             // hover handlers look them up by that rule. Adding the same key twice throws, and so
             // would a second Load.
             DicMols.Add("tabpage1", moltabpage1);
+            DicMols.Add("tabpage3", moltabpage3);
             DicMols.Add("tabpage8", moltabpage8);
             DicMols.Add("tabpage9", moltabpage9);
             DicMols.Add("minform", molminform);
