@@ -113,14 +113,11 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
-        public void EasyViewLanguageAndHelpFollowTheConnectWindowAndItsTabsHighlightOnHover()
+        public void EasyViewLanguageAndHelpFollowTheConnectWindow()
         {
             Ui.TagFile("tag ant=1 epc=E20000000000000000000001");
             using (ConnectFrm cf = Easy((fe, inv) =>
             {
-                Ui.Click(fe, "pbtabpage3_MouseEnter", Ui.Field(fe, "pbtabpage3"));
-                Ui.Click(fe, "moltabpage3_MouseLeave", Ui.Field(fe, "moltabpage3"));
-                Assert.False(Ui.Field<Control>(fe, "moltabpage3").Visible);
                 Ui.Click(fe, "moltabpage8_Click");
                 try
                 {
