@@ -7,12 +7,12 @@ namespace UHFReaderManager.Tests
 {
     public class EasyViewTests
     {
-        /// <summary>Connects in the easy view (two-antenna type) and runs body on its inventory page.</summary>
-        static ConnectFrm Easy(Action<Form_easy, Form_easyinv> body, bool leave = true)
+        /// <summary>Connects in the easy view (two-antenna type unless told) and runs body on its inventory page.</summary>
+        static ConnectFrm Easy(Action<Form_easy, Form_easyinv> body, bool leave = true, int type = 1)
         {
             ConnectFrm cf = new ConnectFrm();
             Ui.Show(cf);
-            Ui.Connect(cf, "127.0.0.1", 1, f =>
+            Ui.Connect(cf, "127.0.0.1", type, f =>
             {
                 if (!(f is Form_easy)) return false;
                 Form_easy fe = (Form_easy)f;
@@ -55,6 +55,19 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
+        public void AnEightPortReaderWithFiveAntennasReadsThemAll()
+        {
+            Ui.TagFile("ants=1,2,3,4,5", "tag ant=1 epc=E20000000000000000000001", "tag ant=5 epc=E20000000000000000000005");
+            using (Easy((fe, inv) =>
+            {
+                Ui.Click(inv, "btnStart_Click");
+                Ui.Wait(1000);
+                Ui.Click(inv, "btnStop_Click");
+                Assert.Equal(new[] { "E20000000000000000000001", "E20000000000000000000005" }, Epcs(inv));
+            }, type: 4)) { }
+        }
+
+        [Fact]
         public void WrittenEpcShowsInTheNextInventoryAndAMissingTagIsExplained()
         {
             Ui.TagFile("ants=1", "tag ant=1 epc=E20000000000000000000001", "tag ant=1 epc=E20000000000000000000002");
@@ -94,6 +107,8 @@ namespace UHFReaderManager.Tests
                 Assert.Equal("异常，错误信息：\n错误代码:0102\n可能原因:读写器或天线未连接\n解决方法:请检查连接后重新连接读写器\n", Assert.Single(msgs));
                 Assert.True(Ui.Field<Button>(inv, "btnStart").Enabled);
                 Assert.False(inv.IsReading);
+                // Start on the lost reader is refused with the reason.
+                Assert.Equal("操作失败：\n错误代码:0102\n可能原因:读写器或天线未连接\n解决方法:请检查连接后重新连接读写器\n", Assert.Single(Ui.Run(() => Ui.Click(inv, "btnStart_Click"))));
             })) { }
         }
 
