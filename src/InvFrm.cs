@@ -177,9 +177,9 @@ namespace UHFReaderManager
         }
 
         /// <summary>
-        /// This is the UI-thread half of the handoff. It copies m_Tags under the mutex and then
-        /// updates the list view from that copy, so the reader callback is only blocked for the
-        /// copy itself.
+        /// This is the UI-thread half of the handoff. It copies each TagInfo in m_Tags under the
+        /// mutex and then updates the list view from those copies, so the reader callback is only
+        /// blocked for the copy itself.
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
@@ -187,7 +187,10 @@ namespace UHFReaderManager
             tagmutex.WaitOne();
             foreach (InvFrm.TagInfo item in m_Tags.Values)
             {
-                InvFrm.TagInfo tagInfo = item;
+                InvFrm.TagInfo tagInfo = new InvFrm.TagInfo(item.epcid, item.readcnt, item.antid, item.timestamp, item.potl, item.emddatastr);
+                tagInfo.RssiRaw = item.RssiRaw;
+                tagInfo.Frequency = item.Frequency;
+                tagInfo.Phase = item.Phase;
                 tmplist.Add(tagInfo);
             }
             tagmutex.ReleaseMutex();
@@ -417,22 +420,23 @@ namespace UHFReaderManager
                 bkreadopt.ReadInterval = (uint)readerDev.ReadInterval;
             }
 
-            readerDev.Rdr.ParamSet("BackReadOption", bkreadopt);
-
             try
             {
+                readerDev.Rdr.ParamSet("BackReadOption", bkreadopt);
                 readerDev.Rdr.StartReading();
             }
             catch (Exception ex)
             {
+                IsRead = false;
                 MultiLangText tip = new MultiLangText("启动盘存失败:" + ex.ToString(), "starting inventory failed:" + ex.ToString());
                 MessageFrm.ShowTip(tip);
                 return;
             }
 
-            // The timer interval equals ReadDur, so a ReadDur of 0 or below stops the timer from
-            // starting.
-            timer1.Interval = readerDev.ReadDur;
+            // The timer interval equals ReadDur. A ReadDur of 0, which the timer does not take, is
+            // left by the connect window for five or more antennas and is not used in fast-read
+            // mode; the list then refreshes every 55 ms, the batch time OnTagsRead takes in fast read.
+            timer1.Interval = readerDev.ReadDur > 0 ? readerDev.ReadDur : 55;
             timer1.Enabled = true;
             btnStart.Enabled = false;
             btnOutput.Enabled = false;
@@ -468,6 +472,7 @@ namespace UHFReaderManager
             // The stopped chart shows how many distinct tags each antenna holds in m_Tags, not
             // reads per second. A tag is counted under the antenna that last saw it, because
             // AddTagToDic overwrites antid on every read.
+            tagmutex.WaitOne();
             foreach (string key in m_Tags.Keys)
             {
                 if (m_Tags[key].antid == 1) ant1cnt++;
@@ -475,6 +480,7 @@ namespace UHFReaderManager
                 else if (m_Tags[key].antid == 3) ant3cnt++;
                 else if (m_Tags[key].antid == 4) ant4cnt++;
             }
+            tagmutex.ReleaseMutex();
             SetAntsPanel(ant1cnt, ant2cnt, ant3cnt, ant4cnt);
             btnStart.Enabled = true;
             btnStop.Enabled = false;
@@ -495,7 +501,9 @@ namespace UHFReaderManager
         private void btnClear_Click(object sender, EventArgs e)
         {
             lvTags.Items.Clear();
+            tagmutex.WaitOne();
             m_Tags.Clear();
+            tagmutex.ReleaseMutex();
             taglvdic.Clear();
             SetAntsPanel(0, 0, 0, 0);
         }
@@ -568,22 +576,32 @@ namespace UHFReaderManager
                 // Any existing file is removed and written again from scratch. Fields are joined
                 // with commas and no quoting, so extra data containing a comma moves the later
                 // columns along. The column order is EPC first, then read count.
-                fInfo.Delete();
-                StreamWriter sWriter = fInfo.CreateText();
-                foreach (ListViewItem litem in lvTags.Items)
+                // A file that cannot be removed or written (open in another program, read-only,
+                // disk full) is reported instead of ending the program.
+                try
                 {
-                    string strrecord = litem.SubItems[2].Text + ","
-                            + litem.SubItems[1].Text + ","
-                            + litem.SubItems[3].Text + ","
-                            + litem.SubItems[4].Text + ","
-                            + litem.SubItems[5].Text + ","
-                            + litem.SubItems[6].Text + ","
-                            + litem.SubItems[7].Text + ","
-                            + litem.SubItems[8].Text;
-                    sWriter.WriteLine(strrecord);
+                    fInfo.Delete();
+                    using (StreamWriter sWriter = fInfo.CreateText())
+                    {
+                        foreach (ListViewItem litem in lvTags.Items)
+                        {
+                            string strrecord = litem.SubItems[2].Text + ","
+                                    + litem.SubItems[1].Text + ","
+                                    + litem.SubItems[3].Text + ","
+                                    + litem.SubItems[4].Text + ","
+                                    + litem.SubItems[5].Text + ","
+                                    + litem.SubItems[6].Text + ","
+                                    + litem.SubItems[7].Text + ","
+                                    + litem.SubItems[8].Text;
+                            sWriter.WriteLine(strrecord);
+                        }
+                        sWriter.Flush();
+                    }
                 }
-                sWriter.Flush();
-                sWriter.Close();
+                catch (Exception ex)
+                {
+                    MessageFrm.OpFailed(ex);
+                }
             }
         }
 

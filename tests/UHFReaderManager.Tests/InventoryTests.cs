@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
@@ -49,6 +50,9 @@ namespace UHFReaderManager.Tests
                 Assert.Equal(2, Rows(inv).Items.Count);
             });
             Assert.Equal(new[] { "读写器已断开连接" }, outer);
+            // Five antennas of an eight-antenna reader leave the read duration at 0.
+            Ui.TagFile("ants=1,2,3,4,5", "tag ant=5 epc=E20000000000000000000005");
+            Ui.Pro(f1 => Assert.Equal(new[] { "盘存到的标签数量：1" }, Read(Ui.Page<InvFrm>(f1, "moltabpage3"), 500)), type: 4);
         }
 
         [Fact]
@@ -120,6 +124,20 @@ namespace UHFReaderManager.Tests
                 Assert.Empty(Rows(inv).Items);
                 Assert.Equal(new double[] { 0, 0, 0, 0 }, Chart(inv));
                 Assert.Equal(new[] { "没有标签数据" }, Ui.Run(() => Ui.Click(inv, "btnOutput_Click")));
+                // Clear while reading waits while the reader thread holds the tags (a thread holding their mutex, as AddTagToDic does).
+                Ui.Click(inv, "btnStart_Click");
+                Ui.Wait(500);
+                var tags = Ui.Field<Dictionary<string, InvFrm.TagInfo>>(inv, "m_Tags");
+                Mutex tagmutex = Ui.Field<Mutex>(inv, "tagmutex");
+                int held = -1;
+                var taken = new ManualResetEvent(false);
+                var reader = new Thread(() => { tagmutex.WaitOne(); taken.Set(); Thread.Sleep(300); held = tags.Count; tagmutex.ReleaseMutex(); });
+                reader.Start();
+                taken.WaitOne();
+                Ui.Click(inv, "btnClear_Click");
+                reader.Join();
+                Assert.Equal(2, held);
+                Assert.Equal(new[] { "盘存到的标签数量：2" }, Ui.Run(() => { Ui.Wait(500); Ui.Click(inv, "btnStop_Click"); }));
             }, type: 1);
             File.Delete(file);
         }
@@ -143,6 +161,9 @@ namespace UHFReaderManager.Tests
                 Assert.StartsWith("异常，错误信息：ModuleTech.ModuleException: connection to the reader lost (0x0102)", msgs[1]);
                 Assert.True(Ui.Field<Button>(inv, "btnStart").Enabled);
                 Assert.False(Ui.Field<bool>(inv, "IsRead"));
+                // Starting again on the lost link is refused and shown.
+                Assert.StartsWith("启动盘存失败:ModuleTech.ModuleException: reader not connected (0x0102)", Ui.Run(() => Ui.Click(inv, "btnStart_Click")).Single());
+                Assert.True(Ui.Field<Button>(inv, "btnStart").Enabled);
             });
         }
 
