@@ -107,9 +107,10 @@ namespace UHFReaderManager
                     catch (OpFaidedException ex) 
                     {
                         // An end-of-file or sync error ends the download normally; any other
-                        // reader error is ignored and the next block is requested again.
+                        // reader error is shown and ends it too.
                         if (ex.ErrCode == ErrEndOfFile || ErrSync == ex.ErrCode)
                             return;
+                        MessageFrm.OpFailed(ex);return;
                     }
                     catch (Exception ex) 
                     { 
