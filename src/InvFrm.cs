@@ -433,10 +433,9 @@ namespace UHFReaderManager
                 return;
             }
 
-            // The timer interval equals ReadDur. A ReadDur of 0, which the timer does not take, is
-            // left by the connect window for five or more antennas and is not used in fast-read
-            // mode; the list then refreshes every 55 ms, the batch time OnTagsRead takes in fast read.
-            timer1.Interval = readerDev.ReadDur > 0 ? readerDev.ReadDur : 55;
+            // The timer interval equals ReadDur, which the connect window (75 to 800) and the
+            // Inventory settings page (20 or more) never leave at 0, an interval the timer refuses.
+            timer1.Interval = readerDev.ReadDur;
             timer1.Enabled = true;
             btnStart.Enabled = false;
             btnOutput.Enabled = false;

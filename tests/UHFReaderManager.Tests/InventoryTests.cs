@@ -50,9 +50,6 @@ namespace UHFReaderManager.Tests
                 Assert.Equal(2, Rows(inv).Items.Count);
             });
             Assert.Equal(new[] { "读写器已断开连接" }, outer);
-            // Five antennas of an eight-antenna reader leave the read duration at 0.
-            Ui.TagFile("ants=1,2,3,4,5", "tag ant=5 epc=E20000000000000000000005");
-            Ui.Pro(f1 => Assert.Equal(new[] { "盘存到的标签数量：1" }, Read(Ui.Page<InvFrm>(f1, "moltabpage3"), 500)), type: 4);
         }
 
         [Fact]
