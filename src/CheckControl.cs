@@ -37,17 +37,17 @@ namespace UHFReaderManager
             return 0;
         }
         /// <summary>
-        /// Return codes: 0 valid, -2 length not a multiple of 4, -3 longer than len, -1 non-hex
-        /// character. Pass -1 for mullen or len to skip that check. The length checks run first, so
-        /// "1AZ" with mullen set returns -2, not -1. An empty string returns 0.
+        /// Return codes: 0 valid, -2 length not a multiple of mullen, -3 longer than len, -1 non-hex
+        /// character. Pass -1 for mullen or len to skip that check (a mullen of 0, a combo box's
+        /// unset value, skips it too). The length checks run first, so "1AZ" with mullen 2 returns
+        /// -2, not -1. An empty string returns 0.
         /// </summary>
         public static int IsValidHexstr(string str, int mullen, int len)
         {
-            if (mullen != -1)
+            if (mullen > 0)
             {
-                // The divisor here is always 4; mullen only switches the check on. For example,
-                // "1A2B3" (length 5) returns -2.
-                if (str.Length % 4 != 0)
+                // For example, "1A2B3" (length 5) returns -2 with mullen 2 or 4.
+                if (str.Length % mullen != 0)
                 {
                     return -2;
                 }
@@ -205,11 +205,10 @@ namespace UHFReaderManager
                     else if(tmpteb.inputType==MultiLangTextBox.ITypeCode.ITypeCode_String)
                     {
                     
-                        // -1 means no length limit. A text whose length equals lenText is rejected
-                        // here.
+                        // -1 means no length limit. A text whose length equals lenText passes.
                         if(tmpteb.lenText!=-1)
                         {
-                            if(tmpteb.Text.Length>=tmpteb.lenText)
+                            if(tmpteb.Text.Length>tmpteb.lenText)
                             {
                                 MultiLangText tmpeText=new MultiLangText("","The length of ");
                                 tmpeText+=tmpteb.TipName+new MultiLangText("字符长度非法"," is invalid");
@@ -239,8 +238,9 @@ namespace UHFReaderManager
                                 return false;
                             }
                         }
-                        // The current text length is passed as the limit.
-                        int tmpcnt = IsValidHexstr(tmpteb.Text,tmpteb.multipleofNum , tmpteb.Text.Length);
+                        // lenText is passed as the maximum length, so -3 occurs when the text
+                        // exceeds it.
+                        int tmpcnt = IsValidHexstr(tmpteb.Text,tmpteb.multipleofNum , tmpteb.lenText);
                         if (tmpcnt == -1)
                         {
                             MultiLangText tmpeText=new MultiLangText("","The value of ");
@@ -341,11 +341,11 @@ namespace UHFReaderManager
                     if (tmprteb.inputType == MultiLangRichTextBox.ITypeCode.ITypeCode_String)
                     {
 
-                        // -1 means no limit. As with the text box, a length equal to lenText is
-                        // rejected.
+                        // -1 means no limit. As with the text box, a length equal to lenText
+                        // passes.
                         if (tmprteb.lenText != -1)
                         {
-                            if (tmprteb.Text.Length >= tmprteb.lenText)
+                            if (tmprteb.Text.Length > tmprteb.lenText)
                             {
                                 MultiLangText tmpeText=new MultiLangText("","The length of ");
                                 tmpeText+=tmprteb.TipName+new MultiLangText("字符长度非法"," is invalid");
