@@ -52,9 +52,17 @@ namespace UHFReaderManager
                 emdData = new EmbededCmdData((Gen2.MemBank)(this.cbbaddbank.SelectedIndex + 1), (uint)this.tbaddstartaddr.intValue, (byte)this.tbbytescntread.intValue);
                 // Packs the four bytes of the fixed-length 8-digit hex password big-endian, so the
                 // text "12345678" becomes 0x12345678. The password is set on the reader as soon as
-                // the data checks pass, before the try block.
+                // the data checks pass; a refusal is shown and nothing else is stored or sent.
                 uint pwd = ((uint)this.tbaddacspwd.bytearrayValue[0]) << 24 | ((uint)this.tbaddacspwd.bytearrayValue[1]) << 16 | ((uint)this.tbaddacspwd.bytearrayValue[2]) << 8 | (((uint)this.tbaddacspwd.bytearrayValue[3]));
-                readerDev.Rdr.ParamSet("AccessPassword", pwd);
+                try
+                {
+                    readerDev.Rdr.ParamSet("AccessPassword", pwd);
+                }
+                catch (Exception ex)
+                {
+                    MessageFrm.OpFailed(ex);
+                    return;
+                }
             }
             if (this.cbIsTagfilter.Checked)
             {
@@ -173,12 +181,13 @@ namespace UHFReaderManager
             Form1.HandleVisibleChange(this, readerDev, false);
             if (this.Visible)
             {
-                // All four antenna boxes are reset first. Then only the first AntportNum ports are
-                // enabled (red), and ports reported as connected turn green.
+                // All four antenna boxes are reset (and unticked) first. Then only the first
+                // AntportNum ports are enabled (red), and ports reported as connected turn green.
                 for (int i = 0; i < 4; ++i)
                 {
                     listAnts[i].ForeColor = Color.Black;
                     listAnts[i].Enabled = false;
+                    listAnts[i].Checked = false;
                 }
                 if (readerDev.Rdr != null)
                 {
@@ -193,8 +202,8 @@ namespace UHFReaderManager
                         // index past listAnts.
                         listAnts[a - 1].ForeColor = Color.Green;
                     }
-                    // Saved antennas are only ever added as checked here. Boxes left checked from
-                    // an earlier showing stay checked.
+                    // Only the saved antennas are ticked, so ticks left from an earlier showing
+                    // are gone.
                     foreach (int a in readerDev.InvAnts)
                     {
                         listAnts[a - 1].Checked = true;
@@ -244,9 +253,17 @@ namespace UHFReaderManager
                         tbbytescntread.Text = "";
                     }
                     // The password is read back from the reader, not from a cached value, and
-                    // shown as 8 uppercase hex digits.
-                    UInt32 acspwd = (UInt32)readerDev.Rdr.ParamGet("AccessPassword");
-                    tbaddacspwd.Text = acspwd.ToString("X8");
+                    // shown as 8 uppercase hex digits. A reader that no longer answers (e.g.
+                    // restarting after a save) is reported and the box keeps its text.
+                    try
+                    {
+                        UInt32 acspwd = (UInt32)readerDev.Rdr.ParamGet("AccessPassword");
+                        tbaddacspwd.Text = acspwd.ToString("X8");
+                    }
+                    catch (Exception ex)
+                    {
+                        MessageFrm.OpFailed(ex);
+                    }
                     if (readerDev.tagfilter != null)
                     {
                         cbIsTagfilter.Checked = true;

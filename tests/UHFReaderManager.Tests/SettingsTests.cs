@@ -282,6 +282,11 @@ namespace UHFReaderManager.Tests
                 Assert.Equal(new[] { "盘存到的标签数量：1" }, Inventory(f1, 1000, out rows, out interval));
                 Assert.Equal(new[] { "E2000000000000000000000A 1 11112222 GEN2" }, rows);
                 Assert.Equal(300, interval);
+                // The reader restarts after a save: showing the page and Set report it, not crash.
+                Assert.Equal(new[] { Restart }, Press(Panel<BasicSettingFrm>(f1, "labtabpage1"), "btnpermsave_Click"));
+                const string Gone = "操作失败：reader not connected (0x0102)";
+                Assert.Equal(new[] { Gone }, Ui.Run(() => s = Panel<InvSettingFrm>(f1, "labtabpage2")));
+                Assert.Equal(new[] { Gone }, Press(s, "btnSet_Click"));
             });
         }
 
@@ -304,8 +309,10 @@ namespace UHFReaderManager.Tests
                 Assert.Equal(new[] { "操作成功" }, Press(s, "btnSet_Click"));
                 Assert.Equal(new object[] { 640, 0 }, new[] { "gen2BLF", "gen2tagEncoding" }.Select(k => Rdr(f1).ParamGet(k)));
                 Text(s, "tbreaddur", ""); Pick(s, "cbbfilterbank", -1); Text(s, "tbfilteraddr", ""); Text(s, "tbfilterdata", ""); Pick(s, "cbbfilterrule", -1); Tick(s, "cbIsHighestlinkrate", false);
+                Tick(s, "cbant2");
                 Ui.Page<InvFrm>(f1, "moltabpage3");
                 s = Panel<InvSettingFrm>(f1, "labtabpage2");
+                Assert.Equal(new[] { true, false }, new[] { "cbant1", "cbant2" }.Select(n => Ui.Field<CheckBox>(s, n).Checked));
                 Assert.Equal(new[] { "EPC", "32", "111", "不匹配", "250" }, new[] { "cbbfilterbank", "tbfilteraddr", "tbfilterdata", "cbbfilterrule", "tbreaddur" }.Select(n => Ui.Field<Control>(s, n).Text));
                 Assert.True(Ui.Field<CheckBox>(s, "cbIsHighestlinkrate").Checked);
                 Assert.Equal(new[] { "操作成功" }, Press(s, "btnSet_Click"));
