@@ -29,8 +29,9 @@ namespace UHFReaderManager
             /// </summary>
             public int strlen;
             /// <summary>
-            /// How a TextBox's text is parsed: 1 trimmed string, 2 ushort, 3 int, 4 hex bytes, 5
-            /// UTF-8 bytes. ComboBoxes ignore this and store SelectedIndex in valint.
+            /// How a TextBox's text is parsed: 1 trimmed string, 2 ushort, 3 uint (its bits kept in
+            /// valint, read back with a cast to uint), 4 hex bytes, 5 UTF-8 bytes. ComboBoxes
+            /// ignore this and store SelectedIndex in valint.
             /// </summary>
             public int valtype;
             public string valstr;
@@ -91,14 +92,14 @@ namespace UHFReaderManager
                     }
                     try
                     {
-                        // A value too large for the type, a sign where ushort is expected, or bad
-                        // hex all fall into the catch below.
+                        // A value too large for the type, a sign where ushort or uint is expected,
+                        // or bad hex all fall into the catch below.
                         if (ctv.valtype == 1)
                             ctv.valstr = tb.Text.Trim();
                         else if (ctv.valtype == 2)
                             ctv.valushort = ushort.Parse(tb.Text.Trim());
                         else if (ctv.valtype == 3)
-                            ctv.valint = int.Parse(tb.Text.Trim());
+                            ctv.valint = (int)uint.Parse(tb.Text.Trim());
                         else if (ctv.valtype == 4)
                             ctv.valbytes = ByteFormat.FromHex(tb.Text);
                         else if (ctv.valtype == 5)

@@ -224,13 +224,10 @@ namespace UHFReaderManager
             integratedFrm.FormBorderStyle = FormBorderStyle.None;
             DicForms.Add(labtabpage5, integratedFrm);
             
+            // Same priority as the visibility handler: custom firmware, then integrated, then basic.
             if (readerDev.IsArm7CustomFW)
                 ShowFormByLab(labtabpage4);
-            else
-                ShowFormByLab(labtabpage1);
-            // This check runs after the custom-firmware one, so a device that is not integrated
-            // ends on the basic tab even when custom firmware selected tab 4.
-            if (readerDev.IsIntegratedRdr) ShowFormByLab(labtabpage5);
+            else if (readerDev.IsIntegratedRdr) ShowFormByLab(labtabpage5);
             else ShowFormByLab(labtabpage1);
         }
 
