@@ -191,22 +191,22 @@ namespace UHFReaderManager
                 }
                 if (readerDev.Rdr != null)
                 {
-                    for (int i = 0; i < readerDev.AntportNum; ++i)
+                    // The page has four boxes; an 8 or 16 port reader shows its first four.
+                    for (int i = 0; i < readerDev.AntportNum && i < listAnts.Count; ++i)
                     {
                         listAnts[i].ForeColor = Color.Red;
                         listAnts[i].Enabled = true;
                     }
                     foreach (int a in readerDev.ConnectedAnts)
                     {
-                        // Antenna numbers from the device are 1-based, and a number above 4 would
-                        // index past listAnts.
-                        listAnts[a - 1].ForeColor = Color.Green;
+                        // Antenna numbers from the device are 1-based; one above 4 has no box.
+                        if (a <= listAnts.Count) listAnts[a - 1].ForeColor = Color.Green;
                     }
                     // Only the saved antennas are ticked, so ticks left from an earlier showing
                     // are gone.
                     foreach (int a in readerDev.InvAnts)
                     {
-                        listAnts[a - 1].Checked = true;
+                        if (a <= listAnts.Count) listAnts[a - 1].Checked = true;
                     }
                     cbgen2.Checked = false;
                     cbgen2.Enabled = false;
