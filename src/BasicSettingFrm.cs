@@ -1211,15 +1211,15 @@ namespace UHFReaderManager
                     tbmac.Enabled = false;
                     rbisethernet.Checked = true;
                     // All four boxes are disabled first, so only the first AntportNum stay
-                    // enabled. The lists hold four entries, so AntportNum above 4 would index past
-                    // them.
+                    // enabled. The lists hold four entries, so an 8 or 16 port reader enables
+                    // all four.
                     for (int i = 0; i < 4; i++)
                     {
                         tbrpwrs[i].Enabled = false;
                         tbwpwrs[i].Enabled = false;
                     }
 
-                    for (int i = 0; i < readerDev.AntportNum; i++)
+                    for (int i = 0; i < readerDev.AntportNum && i < tbrpwrs.Count; i++)
                     {
                         tbrpwrs[i].Enabled = true;
                         tbwpwrs[i].Enabled = true;
@@ -1415,7 +1415,8 @@ namespace UHFReaderManager
                 ModuleTech.AntPower[] pwrs = (ModuleTech.AntPower[])readerDev.Rdr.ParamGet("AntPowerConf");
                 for (int i = 0; i < pwrs.Length; i++)
                 {
-                    // AntId is 1-based, so antenna 1 fills index 0 of each list.
+                    // AntId is 1-based, so antenna 1 fills index 0 of each list; one above 4 has no box.
+                    if (pwrs[i].AntId > tbrpwrs.Count) continue;
                     tbrpwrs[pwrs[i].AntId - 1].Text = pwrs[i].ReadPower.ToString();
                     tbwpwrs[pwrs[i].AntId - 1].Text = pwrs[i].WritePower.ToString();
                 }
@@ -1434,10 +1435,10 @@ namespace UHFReaderManager
             {
                 // The designer sets every power box with IsChkNumRange true and a range of 0 to 0.
                 // The real range is fetched from the reader on each set before validation, and
-                // only the first AntportNum boxes receive it.
+                // only the first AntportNum boxes (four at most) receive it.
                 int MaxP = (int)readerDev.Rdr.ParamGet("RfPowerMax");
                 int MinP = (int)readerDev.Rdr.ParamGet("RfPowerMin");
-                for (int i = 0; i < readerDev.AntportNum; i++)
+                for (int i = 0; i < readerDev.AntportNum && i < tbrpwrs.Count; i++)
                 {
                     tbrpwrs[i].maxValue = MaxP;
                     tbrpwrs[i].minValue = MinP;
@@ -1453,11 +1454,11 @@ namespace UHFReaderManager
                 if (!CheckControl.Check(control.ToArray())) return;
 
                 List<ModuleTech.AntPower> pwrs = new List<ModuleTech.AntPower>();
-                for (int i = 0; i < readerDev.AntportNum; i++)
+                for (int i = 0; i < readerDev.AntportNum && i < tbrpwrs.Count; i++)
                 {
                     ModuleTech.AntPower pwr;
                     pwr = new ModuleTech.AntPower();
-                    // Antenna ids sent are 1 to AntportNum, matching list index plus one.
+                    // Antenna ids sent are 1 to AntportNum (four at most), matching list index plus one.
                     pwr.AntId = (byte)(i + 1);
                     pwr.ReadPower = tbrpwrs[i].ushortValue;
                     pwr.WritePower = tbwpwrs[i].ushortValue;

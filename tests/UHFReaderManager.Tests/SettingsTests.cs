@@ -105,6 +105,21 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
+        public void AnEightPortReaderSetsThePowerAndAntennasOfThePagesFourBoxes()
+        {
+            Ui.TagFile("ants=1,2,3,4,5", "tag ant=1 epc=E20034120000000000000001");
+            Ui.Pro(f1 =>
+            {
+                var b = Panel<BasicSettingFrm>(f1, "labtabpage1");
+                Assert.Empty(Press(b, "btnpwrget_Click"));
+                Text(b, "tbant4rpwr", "1500");
+                Assert.Equal(new[] { "操作成功" }, Press(b, "btnpwrset_Click"));
+                Assert.Equal(1500, ((AntPower[])Rdr(f1).ParamGet("AntPowerConf")).Single(x => x.AntId == 4).ReadPower);
+                Assert.Equal(new[] { "操作成功" }, Press(Panel<InvSettingFrm>(f1, "labtabpage2"), "btnSet_Click"));
+            }, type: 4);
+        }
+
+        [Fact]
         public void BasicSessionSetIsReadBack()
         {
             Ui.TagFile("tag ant=1 epc=E20034120000000000000001");
