@@ -730,20 +730,27 @@ namespace UHFReaderManager
 
         /// <summary>
         /// If a setting was changed, the user is offered a restart, which is sent as SYS_RESTORE.
-        /// Otherwise configuration mode is turned off. In both cases the reader is disconnected
-        /// last.
+        /// Otherwise configuration mode is turned off. In both cases, even when that fails, the
+        /// reader is disconnected last.
         /// </summary>
         private void InteRdrAdvSetFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (RecordButtonClick.IsClick)
+            try
             {
-                bool bl= MessageFrm.ShowOption(new MultiLangText("修改设置后，需要重新启动读写器才能生效，立刻重启吗？", "After modifying the settings, you need to restart the reader to take effect. Restart it now?"));
-                if(bl)
-                uReader.ParamSet(IntegratedCmds.dataCmdCodeE.SYS_RESTORE, new List<object>());
+                if (RecordButtonClick.IsClick)
+                {
+                    bool bl= MessageFrm.ShowOption(new MultiLangText("修改设置后，需要重新启动读写器才能生效，立刻重启吗？", "After modifying the settings, you need to restart the reader to take effect. Restart it now?"));
+                    if(bl)
+                    uReader.ParamSet(IntegratedCmds.dataCmdCodeE.SYS_RESTORE, new List<object>());
+                }
+                else
+                {
+                    uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.Disable);
+                }
             }
-            else
+            catch (Exception ee)
             {
-                uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.Disable);
+                MessageFrm.OpFailed(ee);
             }
 
             uReader.Disconnect();

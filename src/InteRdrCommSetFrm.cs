@@ -432,8 +432,9 @@ namespace UHFReaderManager
             }
             else if (comboBox_wegen.SelectedIndex == 2)
             {
-                // For the start-address choice the length box keeps its earlier value and stays
-                // locked; only the address can be edited.
+                // For the start-address choice the length is fixed the same way and stays locked;
+                // only the address can be edited.
+                textBox_commlen.Text = comboBox_comm.SelectedIndex == 2 ? "3" : "4";
                 textBox_commaddr.Text = "0";
                 textBox_commaddr.Enabled = true;
             }
@@ -2363,18 +2364,25 @@ namespace UHFReaderManager
             // RecordButtonClick.IsClick is reset in Load, so this branch means a set-type button
             // was used during this session. Rebooting applies the changes; otherwise the reader is
             // returned to work mode without a reboot.
-            if (RecordButtonClick.IsClick)
+            try
             {
-                bool reg = MessageFrm.ShowOption(new MultiLangText("修改设置后，需要重新启动读写器才能生效，立刻重启吗？", "After modifying the settings, you need to restart the reader to take effect. Restart it now?"));
-                if (reg)
-                    uReader.ParamSet(IntegratedCmds.dataCmdCodeE.Reboot, new List<object> { });
+                if (RecordButtonClick.IsClick)
+                {
+                    bool reg = MessageFrm.ShowOption(new MultiLangText("修改设置后，需要重新启动读写器才能生效，立刻重启吗？", "After modifying the settings, you need to restart the reader to take effect. Restart it now?"));
+                    if (reg)
+                        uReader.ParamSet(IntegratedCmds.dataCmdCodeE.Reboot, new List<object> { });
+                }
+                else
+                {
+                    uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.WorkMode);
+                }
             }
-            else
+            catch (Exception ex)
             {
-                uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.WorkMode);
+                MessageFrm.OpFailed(ex);
             }
-            // The connection is always closed when the form closes, whichever branch ran, so the
-            // owner must reconnect before using uReader again.
+            // The connection is always closed when the form closes, whichever branch ran or
+            // failed, so the owner must reconnect before using uReader again.
             uReader.Disconnect();
         }
 

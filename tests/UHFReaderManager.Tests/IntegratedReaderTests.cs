@@ -65,6 +65,14 @@ namespace UHFReaderManager.Tests
             finally { r.Disconnect(); }
         }
 
+        /// <summary>The reader at COM3 restarts behind the open page (e.g. its power is cut), so it leaves configuration mode; returns the page's reader.</summary>
+        static IntegratedReader Restarted(IntegratedRdrFrm ir)
+        {
+            IntegratedReader r = IntegratedReader.Create("COM3", 115200);
+            r.ParamSet(Cmd.Reboot, new List<object>());
+            return Ui.Field<IntegratedReader>(ir, "InteRdr");
+        }
+
         [Fact]
         public void EachPageOpensOnThePort()
         {
@@ -129,6 +137,17 @@ namespace UHFReaderManager.Tests
 
                 Assert.Equal(new[] { Restart }, Tab(ir, 2));
                 Assert.NotNull(Page<InteRdrAdvSetFrm>(ir));
+
+                // The Wiegand start-address choice sends the frame type's fixed length; a reader
+                // restarted meanwhile refuses the restart on leaving, and the page still lets it go.
+                Tab(ir, 1);
+                p = Page<InteRdrCommSetFrm>(ir);
+                Set(p, "comboBox_comm", 3, "comboBox_wegen", 2, "textBox_commaddr", "4");
+                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Press(p, "button_commset")));
+                Assert.Equal(new[] { 3, 2, 4, 4, 20, 1 }, Held(Cmd.ComCmdFmt));
+                var held = Restarted(ir);
+                Assert.Equal(new[] { Restart, "操作失败：the reader is not in configuration mode (0x0601)" }, Tab(ir, 2));
+                Assert.False(Ui.Field<bool>(held, "connected"));
             });
             Assert.Equal(new[] { "读写器已断开连接" }, outer);
         }
@@ -166,6 +185,7 @@ namespace UHFReaderManager.Tests
         public void OtherSettingsAreSetAndReadBackAndClosingAsksToRestart()
         {
             Ui.TagFile("board=I", "module=FRM9015");
+            IntegratedReader held = null;
             var outer = Integrated(ir =>
             {
                 Tab(ir, 2);
@@ -200,8 +220,15 @@ namespace UHFReaderManager.Tests
                 Assert.Equal(new[] { "902750", "903250" }, Ui.Field<ListView>(p, "lvhoptb").Items.Cast<ListViewItem>().Select(i => i.Text));
 
                 Assert.Equal(new[] { Restart }, Tab(ir, 1));
+
+                // A reader restarted meanwhile refuses the restart when the window closes; the page still lets it go.
+                Assert.Empty(Tab(ir, 2));
+                Set(Page<Form>(ir), "comboBox_ledbuz", 2);
+                Assert.Equal(new[] { "操作成功" }, Ui.Run(() => Press(Page<Form>(ir), "button_ledbuset")));
+                held = Restarted(ir);
             });
-            Assert.Equal(new[] { "读写器已断开连接" }, outer);
+            Assert.Equal(new[] { Restart, "操作失败：the reader is not in configuration mode (0x0601)", "读写器已断开连接" }, outer);
+            Assert.False(Ui.Field<bool>(held, "connected"));
         }
 
         [Fact]
