@@ -433,8 +433,10 @@ namespace UHFReaderManager
 
             try
             {
-                uReader.ParamSet(IntegratedCmds.dataCmdCodeE.LED_BUZZER, new List<object>() { comboBox_ledbuz.SelectedIndex });
-                MessageFrm.OpSuccess();
+                if (uReader.ParamSet(IntegratedCmds.dataCmdCodeE.LED_BUZZER, new List<object>() { comboBox_ledbuz.SelectedIndex }))
+                    MessageFrm.OpSuccess();
+                else
+                    MessageFrm.ShowTip(new MultiLangText("设置失败", "operation failed"));
             }
             catch (Exception ee)
             {

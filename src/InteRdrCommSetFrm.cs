@@ -2046,7 +2046,7 @@ namespace UHFReaderManager
             this.textBox_commtime.DefText = null;
             this.textBox_commtime.EngName = "Frame Interval";
             this.textBox_commtime.inputType = UHFReaderManager.MultiLangTextBox.ITypeCode.ITypeCode_Int;
-            this.textBox_commtime.IsChkNumRange = false;
+            this.textBox_commtime.IsChkNumRange = true;
             this.textBox_commtime.lenText = -1;
             this.textBox_commtime.Location = new System.Drawing.Point(315, 74);
             this.textBox_commtime.maxValue = 3000;

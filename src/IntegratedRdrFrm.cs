@@ -58,9 +58,10 @@ namespace UHFReaderManager
                 }
                 InteRdr = IntegratedReader.Create(tbcomid.Text.Trim(), int.Parse(cbbbuad.Text));
                 // An open port is not enough: a reader that is not running its application layer
-                // is refused, and the page is not shown.
+                // is refused and let go, and the page is not shown.
                 if (!InteRdr.IsAppLayer())
                 {
+                    InteRdr.Disconnect();
                     MessageFrm.ShowTip(new MultiLangText("读写器异常，未运行应用程序", "Reader exception, application dose not run"));
                     return false;
                 }
