@@ -433,8 +433,10 @@ namespace UHFReaderManager
 
             try
             {
-                uReader.ParamSet(IntegratedCmds.dataCmdCodeE.LED_BUZZER, new List<object>() { comboBox_ledbuz.SelectedIndex });
-                MessageFrm.OpSuccess();
+                if (uReader.ParamSet(IntegratedCmds.dataCmdCodeE.LED_BUZZER, new List<object>() { comboBox_ledbuz.SelectedIndex }))
+                    MessageFrm.OpSuccess();
+                else
+                    MessageFrm.ShowTip(new MultiLangText("设置失败", "operation failed"));
             }
             catch (Exception ee)
             {
@@ -730,20 +732,27 @@ namespace UHFReaderManager
 
         /// <summary>
         /// If a setting was changed, the user is offered a restart, which is sent as SYS_RESTORE.
-        /// Otherwise configuration mode is turned off. In both cases the reader is disconnected
-        /// last.
+        /// Otherwise configuration mode is turned off. In both cases, even when that fails, the
+        /// reader is disconnected last.
         /// </summary>
         private void InteRdrAdvSetFrm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (RecordButtonClick.IsClick)
+            try
             {
-                bool bl= MessageFrm.ShowOption(new MultiLangText("修改设置后，需要重新启动读写器才能生效，立刻重启吗？", "After modifying the settings, you need to restart the reader to take effect. Restart it now?"));
-                if(bl)
-                uReader.ParamSet(IntegratedCmds.dataCmdCodeE.SYS_RESTORE, new List<object>());
+                if (RecordButtonClick.IsClick)
+                {
+                    bool bl= MessageFrm.ShowOption(new MultiLangText("修改设置后，需要重新启动读写器才能生效，立刻重启吗？", "After modifying the settings, you need to restart the reader to take effect. Restart it now?"));
+                    if(bl)
+                    uReader.ParamSet(IntegratedCmds.dataCmdCodeE.SYS_RESTORE, new List<object>());
+                }
+                else
+                {
+                    uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.Disable);
+                }
             }
-            else
+            catch (Exception ee)
             {
-                uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.Disable);
+                MessageFrm.OpFailed(ee);
             }
 
             uReader.Disconnect();
