@@ -36,15 +36,15 @@ namespace UHFReaderManager
                 }
                 if (readerDev.Rdr != null)
                 {
-                    for (i = 0; i < readerDev.AntportNum; i++)
+                    for (i = 0; i < readerDev.AntportNum && i < listAnts.Count; i++)
                     {
                         listAnts[i].ForeColor = System.Drawing.Color.Red;
                         listAnts[i].Enabled = true;
                     }
                     foreach (int ait in readerDev.ConnectedAnts)
                     {
-                        // ConnectedAnts holds 1-based antenna numbers, hence the minus one.
-                        listAnts[ait - 1].ForeColor = System.Drawing.Color.Green;
+                        // ConnectedAnts holds 1-based antenna numbers, hence the minus one; one above 4 has no button.
+                        if (ait <= listAnts.Count) listAnts[ait - 1].ForeColor = System.Drawing.Color.Green;
                     }
                     // Later reads, writes and locks on this form run as Gen2 operations.
                     readerDev.Rdr.ParamSet("TagopProtocol", TagProtocol.GEN2);

@@ -42,13 +42,13 @@ namespace UHFReaderManager
                 }
                 if (readerDev.Rdr != null)
                 {
-                    for (i = 0; i < readerDev.AntportNum; i++)
+                    for (i = 0; i < readerDev.AntportNum && i < listAnts.Count; i++)
                     {
                         listAnts[i].ForeColor = System.Drawing.Color.Red;
                         listAnts[i].Enabled = true;
                     }
                     foreach (int ait in readerDev.ConnectedAnts)
-                        listAnts[ait - 1].ForeColor = System.Drawing.Color.Green;
+                        if (ait <= listAnts.Count) listAnts[ait - 1].ForeColor = System.Drawing.Color.Green;
                     readerDev.Rdr.ParamSet("TagopProtocol", TagProtocol.ISO180006B);
                 }
             }

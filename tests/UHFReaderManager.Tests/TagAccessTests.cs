@@ -50,6 +50,19 @@ namespace UHFReaderManager.Tests
         }
 
         [Fact]
+        public void AnEightPortReaderUsesThePagesFourAntennaButtons()
+        {
+            Ui.TagFile("ants=1,2,3,4,5", Gen2Tag);
+            Ui.Pro(f1 =>
+            {
+                Form g = Gen2(f1, 3, "1", "2");
+                Assert.Empty(Ui.Run(() => Ui.Click(g, "btnRead_Click")));
+                Assert.Equal("22223333", Data(g).Text);
+                Assert.Equal(System.Drawing.Color.Green, Ui.Field<RadioButton>(Sub(f1, 2), "rbant1").ForeColor);
+            }, type: 4);
+        }
+
+        [Fact]
         public void WrittenWordsAndEpcAreReadBack()
         {
             Ui.TagFile(Gen2Tag);
