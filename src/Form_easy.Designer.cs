@@ -346,9 +346,9 @@ namespace UHFReaderManager
             this.Name = "Form_easy";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "UHFReaderManager";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
-            this.Resize += new System.EventHandler(this.Form1_Resize);
+            this.Load += new System.EventHandler(this.Form_easy_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_easy_FormClosing);
+            this.Resize += new System.EventHandler(this.Form_easy_Resize);
             this.peltabcotl.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.pbtabpage9)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbtabpage8)).EndInit();

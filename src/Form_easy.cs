@@ -63,7 +63,7 @@ namespace UHFReaderManager
             SendMessage(this.Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);	// send to its handle
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void Form_easy_Load(object sender, EventArgs e)
         {
             // Keys must match the overlay and picture names minus their prefixes, because the
             // hover handlers look them up by that rule. Adding the same key twice throws, and so
@@ -97,7 +97,7 @@ namespace UHFReaderManager
             ShowFormByMol(moltabpage3);
             #endregion
             // Under Mono the font autoscaling scales the page area once more after Resize fitted it, so fit it again.
-            this.Form1_Resize(this, EventArgs.Empty);
+            this.Form_easy_Resize(this, EventArgs.Empty);
         }
 
         //hide the mol
@@ -238,7 +238,7 @@ namespace UHFReaderManager
             ShowFormByMol(sender);
         }
 
-        private void Form1_Resize(object sender, EventArgs e)
+        private void Form_easy_Resize(object sender, EventArgs e)
         {
             // The page area sits below the header with a 3 px margin on the left, right and
             // bottom. With an 800×570 form and a 100 px header, that gives a container at (3, 100)
@@ -336,7 +336,7 @@ namespace UHFReaderManager
         }
 
         //close
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void Form_easy_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The embedded pages are closed with the main window. They are top-level false, so
             // they are not closed as owned windows.

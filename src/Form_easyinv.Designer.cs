@@ -277,7 +277,7 @@ namespace UHFReaderManager
             this.measy_selectants.TabIndex = 25;
             this.measy_selectants.Tag = "绿色为检测已连接的天线，红色为未检测的天线，单击展开";
             this.measy_selectants.Text = "天线：";
-            this.measy_selectants.Click += new System.EventHandler(this.multiLangLabel2_Click);
+            this.measy_selectants.Click += new System.EventHandler(this.measy_selectants_Click);
             // 
             // timer1
             // 

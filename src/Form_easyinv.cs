@@ -587,7 +587,7 @@ namespace UHFReaderManager
                 this.comboBox_selecttag.Text = this.lvTags.SelectedItems[0].SubItems[2].Text;
         }
 
-        private void multiLangLabel2_Click(object sender, EventArgs e)
+        private void measy_selectants_Click(object sender, EventArgs e)
         {
             // The antenna list toggles between collapsed (20 pixels, one row) and expanded (84
             // pixels, four 20-pixel rows plus border). Collapsing also clears the selection.

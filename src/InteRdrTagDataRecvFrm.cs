@@ -128,7 +128,7 @@ namespace UHFReaderManager
         /// Listening needs the reader in active or trigger mode. Config mode switches to READER for
         /// the query and back to SERIALPORT on both paths. If anything fails, Start stays disabled.
         /// </summary>
-        private void Form_initiative_Load(object sender, EventArgs e)
+        private void InteRdrTagDataRecvFrm_Load(object sender, EventArgs e)
         {
             delfun1 = new delgFun(this.delgFunShowData);
             button_switch.Enabled=false;
@@ -505,7 +505,7 @@ namespace UHFReaderManager
             // 
             this.columnHeader12.Text = "相位";
             // 
-            // Form_initiative
+            // InteRdrTagDataRecvFrm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -520,7 +520,7 @@ namespace UHFReaderManager
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "InteRdrTagDataRecvFrm";
             this.Text = "Form_initiative";
-            this.Load += new System.EventHandler(this.Form_initiative_Load);
+            this.Load += new System.EventHandler(this.InteRdrTagDataRecvFrm_Load);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.InteRdrTagDataRecvFrm_FormClosing);
             this.ResumeLayout(false);
 
