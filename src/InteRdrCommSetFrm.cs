@@ -2344,16 +2344,16 @@ namespace UHFReaderManager
         {
             // Swapping whenever array[i] < array[j] over the full j range gives ascending order
             // once every i has run. Example: {3,1,2} becomes {1,2,3}.
-            uint powncode = 0;
+            uint tem = 0;
             for (int i = 0; i < array.Length; i++)
             {
                 for (int j = 0; j < array.Length; j++)
                 {
                     if (array[i] < array[j])
                     {
-                        powncode = array[i];
+                        tem = array[i];
                         array[i] = array[j];
-                        array[j] = powncode;
+                        array[j] = tem;
                     }
                 }
             }

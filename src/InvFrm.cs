@@ -23,9 +23,9 @@ namespace UHFReaderManager
         {
             public int Compare(ListViewItem x, ListViewItem y)
             {
-                string intx = x.SubItems[2].Text;
-                string inty = y.SubItems[2].Text;
-                return intx.CompareTo(inty);
+                string strx = x.SubItems[2].Text;
+                string stry = y.SubItems[2].Text;
+                return strx.CompareTo(stry);
             }
         }
 
@@ -45,9 +45,9 @@ namespace UHFReaderManager
         {
             public int Compare(ListViewItem x, ListViewItem y)
             {
-                string intx = x.SubItems[5].Text;
-                string inty = y.SubItems[5].Text;
-                return intx.CompareTo(inty);
+                string strx = x.SubItems[5].Text;
+                string stry = y.SubItems[5].Text;
+                return strx.CompareTo(stry);
             }
         }
 
@@ -85,9 +85,9 @@ namespace UHFReaderManager
         {
             public int Compare(ListViewItem x, ListViewItem y)
             {
-                string intx = x.SubItems[4].Text;
-                string inty = y.SubItems[4].Text;
-                return intx.CompareTo(inty);
+                string strx = x.SubItems[4].Text;
+                string stry = y.SubItems[4].Text;
+                return strx.CompareTo(stry);
             }
         }
 
