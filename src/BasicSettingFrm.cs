@@ -1286,7 +1286,7 @@ namespace UHFReaderManager
                 if (rbiswifi.Checked)
                 {
                     // The auth mode enum is the combo index plus one, so "OPEN" at index 0 sends 1
-                    // and "WPA2-PSK" at index 4 sends 5. Line 1365 reverses this, so reordering
+                    // and "WPA2-PSK" at index 4 sends 5. btngetip_Click reverses this, so reordering
                     // the combo items breaks both directions.
                     ReaderIPInfo_Ex.WifiSetting.AuthMode auth = (ReaderIPInfo_Ex.WifiSetting.AuthMode)(cbbauthmode.SelectedIndex + 1);
                     if (cbbauthmode.SelectedIndex == 0)
@@ -1308,7 +1308,7 @@ namespace UHFReaderManager
                             }
                         }
                         // The key type enum is also the combo index plus one. It matches the
-                        // reverse mapping at line 1372.
+                        // reverse mapping in btngetip_Click.
                         ws = new ReaderIPInfo_Ex.WifiSetting(auth, tbssid.Text, (ReaderIPInfo_Ex.WifiSetting.KeyType)(cbbkeytype.SelectedIndex + 1), tbkey.Text);
                     }
                     nettype = ReaderIPInfo_Ex.NetType.WIFI;
@@ -1496,8 +1496,8 @@ namespace UHFReaderManager
             if (!CheckControl.Check(cbbgen2sess)) return;
             try
             {
-                // The selected index is cast straight to the session enum, the reverse of line
-                // 1450.
+                // The selected index is cast straight to the session enum, the reverse of
+                // btnsessget_Click.
                 readerDev.Rdr.ParamSet("Gen2Session", (ModuleTech.Gen2.Session)cbbgen2sess.SelectedIndex);
                 MessageFrm.OpSuccess();
             }

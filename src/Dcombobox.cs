@@ -5,7 +5,7 @@ using System.Drawing;
 
 namespace UHFReaderManager
 {
-    #region DbackColorComboBox
+    #region DComboBox
     /// <summary>
     /// Same green/red scheme as CdcheckedListBox. ComboBox calls OnDrawItem only when DrawMode is
     /// an owner-draw mode.

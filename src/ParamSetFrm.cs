@@ -327,8 +327,8 @@ namespace UHFReaderManager
         {
             if(curTabpage == labtabpage5)
             {
-                // When tab 5 is current its form is the only control in the container, so index 0
-                // is it.
+                // When tab 5 is current its form is the one shown, which ShowFormByLab keeps at
+                // index 0.
                 IntegratedRdrFrm contrl = (IntegratedRdrFrm)pelmaincontainer.Controls[0];
                 contrl.IntegratedRdrFrm_VisibleChanged(null, null);
             }
