@@ -383,7 +383,7 @@ namespace UHFReaderManager
                     byte[] bmac = new byte[6];
                     DateTime sttime = new DateTime(2000, 1, 1);
                     TimeSpan sp = DateTime.Now - sttime;
-                    uint upsecond = (uint)(sp.Ticks / 10000000);
+                    uint upsecond = (uint)(sp.Ticks / TimeSpan.TicksPerSecond);
                     bmac[0] = 0xfc;
                     bmac[1] = 0xff;
                     bmac[2] = (byte)(upsecond >> 24 & 0xff);
@@ -604,9 +604,8 @@ namespace UHFReaderManager
         private void btndel_Click(object sender, EventArgs e)
         {
             List<ListViewItem> list = new List<ListViewItem>();
-            foreach (object ito in lvhoptable.Items)
+            foreach (ListViewItem item in lvhoptable.Items)
             {
-                ListViewItem item = (ListViewItem)ito;
                 if (item.Checked == false)
                     continue;
                 list.Add(item);
@@ -618,9 +617,8 @@ namespace UHFReaderManager
                 return;
             }
 
-            foreach (object ito in list)
+            foreach (ListViewItem item in list)
             {
-                ListViewItem item = (ListViewItem)ito;
                 lvhoptable.Items.Remove(item);
             }
         }

@@ -202,14 +202,12 @@ namespace UHFReaderManager
             try
             {
                 uint[] hoptable = ((uint[])readerDev.Rdr.ParamGet("FrequencyHopTable"));
-                int i = 0;
                 // The last element is read before the list is cleared. An empty table therefore
                 // throws into the catch, and the old list stays on screen.
                 uint lastfre = hoptable[hoptable.Length - 1];
                 lvhoptable.Items.Clear();
                 foreach (uint fre in hoptable)
                 {
-                    i++;
                     System.Windows.Forms.ListViewItem lstitem = new System.Windows.Forms.ListViewItem(fre.ToString());
                     // Every frequency read from the reader starts checked, so pressing Set
                     // straight after Get writes back the same table.
@@ -349,8 +347,7 @@ namespace UHFReaderManager
 
         private void btngen2propset_Click(object sender, EventArgs e)
         {
-            Control[] ctrs = new Control[5] { cbbgen2q, cbbgen2target, cbbgen2writemode, cbbmaxepclength, cbbgen2encoding };
-            if (!CheckControl.Check(ctrs))
+            if (!CheckControl.Check(cbbgen2q, cbbgen2target, cbbgen2writemode, cbbmaxepclength, cbbgen2encoding))
                 return;
             try
             {

@@ -156,7 +156,7 @@ namespace UHFReaderManager
                             if(tmpteb.inputType==MultiLangTextBox.ITypeCode.ITypeCode_Int)
                                 tmpint=int.Parse(tmpteb.Text);
                             else
-                                tmpint=(int)ushort.Parse(tmpteb.Text);
+                                tmpint=ushort.Parse(tmpteb.Text);
                             
                             // The range is inclusive. For example, with min 0 and max 255, 255
                             // passes and 256 fails.

@@ -413,7 +413,7 @@ namespace UHFReaderManager
                     // disconnected and the device state is reset before the form shows again. If
                     // the dialog set isExit, the form closes instead.
                     isEasy = mradiobutton_easyv.Checked;
-                    Form form = isEasy ? (Form)new Form_easy(this) : new Form1(readerDev);
+                    Form form = isEasy ? new Form_easy(this) : new Form1(readerDev);
                     form.ShowDialog();
                     if (readerDev.Rdr != null) readerDev.Rdr.Disconnect(); 
                     readerDev.Reset();

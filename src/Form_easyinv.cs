@@ -114,7 +114,6 @@ namespace UHFReaderManager
             if (chkboxlist_uants.Items.Count < 1) return;
             int selectedindex = chkboxlist_uants.SelectedIndex;
             CheckState chkedstatus = chkboxlist_uants.GetItemCheckState(selectedindex);
-            bool isItemChecked = chkboxlist_uants.GetItemChecked(selectedindex);
             // cdclistindexlast remembers the last clicked item. A click on a different item
             // toggles its check. A repeated click on the same item reapplies the state it already
             // has. Load resets it to -1, so the first click always toggles.
@@ -243,8 +242,7 @@ namespace UHFReaderManager
                 if (readerDev.InvAnts.Length > 0)
                     this.readerDev.Rdr.ParamSet("ReadPlan", new SimpleReadPlan(TagProtocol.GEN2,
                         readerDev.InvAnts));
-                Control[] trycontrols = { mcombox_powers };
-                if (!CheckControl.Check(trycontrols))
+                if (!CheckControl.Check(mcombox_powers))
                     return;
 
                 List<AntPower> antenpowerlist = new List<AntPower>();
@@ -537,8 +535,7 @@ namespace UHFReaderManager
                 MessageFrm.ShowTip(mtext);
                 return;
             }
-            Control[] trycontrols = { rtbdata };
-            if (!CheckControl.Check(trycontrols))
+            if (!CheckControl.Check(rtbdata))
                 return;
             try
             {

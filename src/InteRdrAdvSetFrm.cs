@@ -151,8 +151,7 @@ namespace UHFReaderManager
                         // which is padded to "00000101".
                         for (int kk = 0; kk < fda.Length; kk++)
                         {
-                            byte ttbyte = fda[kk];
-                            string ttbyteS = Convert.ToString(ttbyte, 2);
+                            string ttbyteS = Convert.ToString(fda[kk], 2);
                             
                             if (ttbyteS.Length!= 8)
                             {
@@ -327,7 +326,7 @@ namespace UHFReaderManager
                     return;
                 }
 
-                b = uReader.ParamSet(IntegratedCmds.dataCmdCodeE.READ_INTERVAL, new List<object>() { (int)textBox_intenval.intValue });
+                b = uReader.ParamSet(IntegratedCmds.dataCmdCodeE.READ_INTERVAL, new List<object>() { textBox_intenval.intValue });
 
                 if (!b)
                 {
@@ -418,7 +417,7 @@ namespace UHFReaderManager
             {
                 byte ledbuz = (byte)uReader.ParamGet(IntegratedCmds.dataCmdCodeE.LED_BUZZER);
 
-                comboBox_ledbuz.SelectedIndex = (int)ledbuz;
+                comboBox_ledbuz.SelectedIndex = ledbuz;
             }
             catch (Exception ee)
             {

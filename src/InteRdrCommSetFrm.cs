@@ -562,7 +562,7 @@ namespace UHFReaderManager
                     // Default power is sent as one int, but a custom power is sent as three
                     // shorts. The Get handler tells the two apart by the list length it receives
                     // back.
-                    uReader.ParamSet(IntegratedCmds.dataCmdCodeE.AntPower, new List<object> { (int)90 });
+                    uReader.ParamSet(IntegratedCmds.dataCmdCodeE.AntPower, new List<object> { 90 });
                 }
                 else
                 {

@@ -145,8 +145,7 @@ namespace UHFReaderManager
                     uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.CONFIGMODE_SERIALPORT);
                     throw new Exception("请将一体机配置成主动或者触发模式");
                 }
-                bool suc = false;
-                suc = uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.CONFIGMODE_SERIALPORT);
+                uReader.Set_ConfigMode(IntegratedReader.Params.Param_ConfigMode.CONFIGMODE_SERIALPORT);
                 button_switch.Enabled = true;
                 btnstop.Enabled = false;
              
@@ -165,19 +164,15 @@ namespace UHFReaderManager
         {
             tmplist.Clear();
             foreach (TagInfo ti in m_Tags.Values) {
-                TagInfo t = ti;
-                tmplist.Add(t);
+                tmplist.Add(ti);
             }
-             foreach (TagInfo ti in tmplist) 
+             foreach (TagInfo t in tmplist) 
                 {
-                    TagInfo t = ti;
                     //是否有此卡
                     int find = 0;
                     foreach (ListViewItem lst in lvTags.Items)
                     {
-                        bool eq=false;
-                        eq=lst.SubItems[2].Text==t.epcid;
-                        if (eq)//此卡已有
+                        if (lst.SubItems[2].Text==t.epcid)//此卡已有
                         {
                             //数据有没有变化
                             int ismodefy = 0;

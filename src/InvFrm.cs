@@ -196,9 +196,8 @@ namespace UHFReaderManager
             tagmutex.ReleaseMutex();
             int a1, a2, a3, a4;
             a1 = a2 = a3 = a4 = 0;
-            foreach (InvFrm.TagInfo tag in tmplist)
+            foreach (InvFrm.TagInfo tagInfo in tmplist)
             {
-                InvFrm.TagInfo tagInfo = tag;
                 if (tagInfo.antid == 1) a1++;
                 if (tagInfo.antid == 2) a2++;
                 if (tagInfo.antid == 3) a3++;
@@ -412,7 +411,7 @@ namespace UHFReaderManager
                 metadata.IsFrequency = false;
                 metadata.IsEmdData = false;
                 metadata.IsRFU = false;
-                bkreadopt.FastReadDutyRation = 00;
+                bkreadopt.FastReadDutyRation = 0;
             }
             else
             {

@@ -46,14 +46,12 @@ namespace UHFReaderManager
                 BackColor = Color.DarkGray;
             else
             {
-                Color color = MouseLeaveColor;
                 BackColor = MouseLeaveColor;
             }
         }
 
         private void MultiLangButton_MouseEnter(object sender, EventArgs e)
         {
-            Color color = MouseEnterColor;
             // Hover colours are skipped while disabled so the grey background is kept.
             if (Enabled)            //客户端按钮增加不可用时的灰色背景风格。
                 BackColor = MouseEnterColor;
@@ -61,7 +59,6 @@ namespace UHFReaderManager
 
         private void MultiLangButton_MouseLeave(object sender, EventArgs e)
         {
-            Color color = MouseLeaveColor;
             if (Enabled)            //客户端按钮增加不可用时的灰色背景风格。
                 BackColor = MouseLeaveColor;
         }

@@ -97,7 +97,7 @@ namespace UHFReaderManager
                 if (inputType == ITypeCode.ITypeCode_FixLengthHexString)
                 {
                     byte[] arr = bytearrayValue;
-                    return (uint)(((uint)arr[0]) << 24 | ((uint)arr[1]) << 16 | ((uint)arr[2]) << 8 | arr[3]);
+                    return ((uint)arr[0]) << 24 | ((uint)arr[1]) << 16 | ((uint)arr[2]) << 8 | arr[3];
                 }
                 else
                 return uint.Parse(this.Text);

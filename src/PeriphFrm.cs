@@ -22,9 +22,8 @@ namespace UHFReaderManager
 
         private void btnexec_Click(object sender, EventArgs e)
         {
-            Control[] theCtrls = new Control[2] { cbbslot, tbsend };
             // Nothing is sent to the reader unless both the slot and the command pass the check.
-            if (!CheckControl.Check(theCtrls)) return;
+            if (!CheckControl.Check(cbbslot, tbsend)) return;
 
             byte[] recv = null;
             try

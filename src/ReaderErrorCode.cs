@@ -85,12 +85,6 @@ namespace UHFReaderManager
         /// </summary>
         public string getErrcodefortmatstring(int code)
         {
-            Params ret;
-            ret = new Params();
-            ret.errcode = 0;
-            ret.reason = "";
-            ret.solution = "";
-            ret.type = 0;
             string result = "\n";
 
             for (int i = 0; rsptemp != null && i < rsptemp.Count; i++)
@@ -98,7 +92,6 @@ namespace UHFReaderManager
                 if (rsptemp[i].errcode == code)
                 {
                     //错误码转化
-                    ret = rsptemp[i];
                     // AppLang_None falls back to the Chinese text, so only English picks the
                     // ereason and esolution fields.
                     if (appLang == AppLangConf.AppLangCode.AppLang_Chinese || appLang == AppLangConf.AppLangCode.AppLang_None)//中文
