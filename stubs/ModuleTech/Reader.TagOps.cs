@@ -106,8 +106,7 @@ namespace ModuleTech
                 if (data.EPC.Length == 0 || data.EPC.Length * 8 > Get("MaxEPCLength", 96))
                     throw new ModuleException(SimErr.BadValue, "EPC length out of range");
                 SimTag t = FindTag(filter);
-                ushort[] w = SimTag.Bytes2Words(data.EPC);
-                WriteWords(t, 1, 2, w, Get("AccessPassword", 0u));
+                WriteWords(t, 1, 2, SimTag.Bytes2Words(data.EPC), Get("AccessPassword", 0u));
                 t.SetEpc(data.EPC);
             }
         }

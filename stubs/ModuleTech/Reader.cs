@@ -161,7 +161,7 @@ namespace ModuleTech
                 case "gen2tagEncoding": return Get("gen2tagEncoding", 2);
                 case "gen2BLF": return Get("gen2BLF", 250);
                 case "Region": return Get("Region", Region.China2);
-                case "FrequencyHopTable": return (uint[])Get("FrequencyHopTable", new uint[0]).Clone();
+                case "FrequencyHopTable": return Get("FrequencyHopTable", new uint[0]).Clone();
                 case "IsTagDataUniqueByAnt":
                 case "IsTagDataUniqueByEmddata":
                 case "IsTagdataRecordHighestRssi":
@@ -455,7 +455,7 @@ namespace ModuleTech
                         int count = persist ? 1 : Math.Max(1, (int)(rate * dur / nants / 1000 / found.Count));
                         int freq = (int)hops[hop++ % hops.Length];
                         int rssi = t.Rssi + (power - 3000) / 100;
-                        int phase = (int)((freq / 10 + t.Epc.Sum(b => b)) % 128);
+                        int phase = (freq / 10 + t.Epc.Sum(b => b)) % 128;
                         var read = new TagReadData(new TagData(t.Epc, t.Protocol), ant, count, rssi, freq, phase, EmdString(t, emd));
                         string key = read.EPCString + (byAnt ? "/" + ant : "") + (byEmd ? "/" + read.EMDDataString : "");
                         TagReadData old;

@@ -68,8 +68,7 @@ namespace UHFReaderManager.Tests
         /// <summary>The reader at COM3 restarts behind the open page (e.g. its power is cut), so it leaves configuration mode; returns the page's reader.</summary>
         static IntegratedReader Restarted(IntegratedRdrFrm ir)
         {
-            IntegratedReader r = IntegratedReader.Create("COM3", 115200);
-            r.ParamSet(Cmd.Reboot, new List<object>());
+            IntegratedReader.Create("COM3", 115200).ParamSet(Cmd.Reboot, new List<object>());
             return Ui.Field<IntegratedReader>(ir, "InteRdr");
         }
 
