@@ -346,12 +346,16 @@ namespace UHFReaderManager
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Copy the dictionary under the lock and build the ListView outside it. Tag reports
+            // Copy each tag under the lock and build the ListView outside it. Tag reports
             // then wait only for the copy, not for the UI update.
             tmplist.Clear();
             tagmutex.WaitOne();
-            foreach (InvFrm.TagInfo ti in m_Tags.Values)
+            foreach (InvFrm.TagInfo item in m_Tags.Values)
             {
+                InvFrm.TagInfo ti = new InvFrm.TagInfo(item.epcid, item.readcnt, item.antid, item.timestamp, item.potl, item.emddatastr);
+                ti.RssiRaw = item.RssiRaw;
+                ti.Frequency = item.Frequency;
+                ti.Phase = item.Phase;
                 tmplist.Add(ti);
             }
             tagmutex.ReleaseMutex();
